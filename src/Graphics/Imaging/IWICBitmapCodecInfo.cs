@@ -1,0 +1,756 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Win32.Foundation;
+
+namespace Windows.Win32.Graphics.Imaging;
+
+[Guid("E87A44C4-B76E-4C47-8B09-298EB12A2714")]
+[SupportedOSPlatform("windows5.1.2600")]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.183+73e6125f79.RR")]
+internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo, IWICBitmapCodecInfo.Vtbl>, IVTable, IComIID
+{
+    private void** lpVtbl;
+
+    internal HRESULT QueryInterface(in global::System.Guid riid, out void* ppvObject)
+    {
+        fixed (void** ppvObjectLocal = &ppvObject)
+        fixed (global::System.Guid* riidLocal = &riid)
+        {
+            return QueryInterface(riidLocal, ppvObjectLocal);
+        }
+    }
+
+    internal void GetComponentType(out WICComponentType pType)
+    {
+        fixed (WICComponentType* pTypeLocal = &pType)
+        {
+            GetComponentType(pTypeLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetComponentType(IWICBitmapCodecInfo* pThis, WICComponentType* pType)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetComponentType(pType);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetCLSID(out Guid pclsid)
+    {
+        fixed (Guid* pclsidLocal = &pclsid)
+        {
+            GetCLSID(pclsidLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetCLSID(IWICBitmapCodecInfo* pThis, Guid* pclsid)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetCLSID(pclsid);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetSigningStatus(out uint pStatus)
+    {
+        fixed (uint* pStatusLocal = &pStatus)
+        {
+            GetSigningStatus(pStatusLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetSigningStatus(IWICBitmapCodecInfo* pThis, uint* pStatus)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetSigningStatus(pStatus);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetAuthor(uint cchAuthor, ref global::System.Span<char> wzAuthor, out uint pcchActual)
+    {
+        if (wzAuthor != null && wzAuthor.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzAuthor));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzAuthorLocal = wzAuthor)
+        {
+            PWSTR wzAuthorLocalLocal = wzAuthorLocal;
+            GetAuthor(cchAuthor, wzAuthorLocalLocal, pcchActualLocal);
+            wzAuthor = wzAuthor.Slice(0, wzAuthorLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetAuthor(IWICBitmapCodecInfo* pThis, uint cchAuthor, PWSTR wzAuthor, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetAuthor(cchAuthor, wzAuthor, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetVendorGUID(out Guid pguidVendor)
+    {
+        fixed (Guid* pguidVendorLocal = &pguidVendor)
+        {
+            GetVendorGUID(pguidVendorLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetVendorGUID(IWICBitmapCodecInfo* pThis, Guid* pguidVendor)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetVendorGUID(pguidVendor);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetVersion(uint cchVersion, ref global::System.Span<char> wzVersion, out uint pcchActual)
+    {
+        if (wzVersion != null && wzVersion.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzVersion));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzVersionLocal = wzVersion)
+        {
+            PWSTR wzVersionLocalLocal = wzVersionLocal;
+            GetVersion(cchVersion, wzVersionLocalLocal, pcchActualLocal);
+            wzVersion = wzVersion.Slice(0, wzVersionLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetVersion(IWICBitmapCodecInfo* pThis, uint cchVersion, PWSTR wzVersion, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetVersion(cchVersion, wzVersion, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetSpecVersion(uint cchSpecVersion, ref global::System.Span<char> wzSpecVersion, out uint pcchActual)
+    {
+        if (wzSpecVersion != null && wzSpecVersion.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzSpecVersion));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzSpecVersionLocal = wzSpecVersion)
+        {
+            PWSTR wzSpecVersionLocalLocal = wzSpecVersionLocal;
+            GetSpecVersion(cchSpecVersion, wzSpecVersionLocalLocal, pcchActualLocal);
+            wzSpecVersion = wzSpecVersion.Slice(0, wzSpecVersionLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetSpecVersion(IWICBitmapCodecInfo* pThis, uint cchSpecVersion, PWSTR wzSpecVersion, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetSpecVersion(cchSpecVersion, wzSpecVersion, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetFriendlyName(uint cchFriendlyName, ref global::System.Span<char> wzFriendlyName, out uint pcchActual)
+    {
+        if (wzFriendlyName != null && wzFriendlyName.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzFriendlyName));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzFriendlyNameLocal = wzFriendlyName)
+        {
+            PWSTR wzFriendlyNameLocalLocal = wzFriendlyNameLocal;
+            GetFriendlyName(cchFriendlyName, wzFriendlyNameLocalLocal, pcchActualLocal);
+            wzFriendlyName = wzFriendlyName.Slice(0, wzFriendlyNameLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetFriendlyName(IWICBitmapCodecInfo* pThis, uint cchFriendlyName, PWSTR wzFriendlyName, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetFriendlyName(cchFriendlyName, wzFriendlyName, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetContainerFormat(out Guid pguidContainerFormat)
+    {
+        fixed (Guid* pguidContainerFormatLocal = &pguidContainerFormat)
+        {
+            GetContainerFormat(pguidContainerFormatLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetContainerFormat(IWICBitmapCodecInfo* pThis, Guid* pguidContainerFormat)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetContainerFormat(pguidContainerFormat);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetPixelFormats(global::System.ReadOnlySpan<Guid> pguidPixelFormats, out uint pcActual)
+    {
+        fixed (uint* pcActualLocal = &pcActual)
+        fixed (Guid* pguidPixelFormatsLocal = &pguidPixelFormats.GetPinnableReference())
+        {
+            GetPixelFormats((uint)pguidPixelFormats.Length, pguidPixelFormatsLocal, pcActualLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetPixelFormats(IWICBitmapCodecInfo* pThis, uint cFormats, Guid* pguidPixelFormats, uint* pcActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetPixelFormats(cFormats, pguidPixelFormats, pcActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetColorManagementVersion(uint cchColorManagementVersion, ref global::System.Span<char> wzColorManagementVersion, out uint pcchActual)
+    {
+        if (wzColorManagementVersion != null && wzColorManagementVersion.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzColorManagementVersion));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzColorManagementVersionLocal = wzColorManagementVersion)
+        {
+            PWSTR wzColorManagementVersionLocalLocal = wzColorManagementVersionLocal;
+            GetColorManagementVersion(cchColorManagementVersion, wzColorManagementVersionLocalLocal, pcchActualLocal);
+            wzColorManagementVersion = wzColorManagementVersion.Slice(0, wzColorManagementVersionLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetColorManagementVersion(IWICBitmapCodecInfo* pThis, uint cchColorManagementVersion, PWSTR wzColorManagementVersion, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetColorManagementVersion(cchColorManagementVersion, wzColorManagementVersion, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetDeviceManufacturer(uint cchDeviceManufacturer, ref global::System.Span<char> wzDeviceManufacturer, out uint pcchActual)
+    {
+        if (wzDeviceManufacturer != null && wzDeviceManufacturer.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzDeviceManufacturer));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzDeviceManufacturerLocal = wzDeviceManufacturer)
+        {
+            PWSTR wzDeviceManufacturerLocalLocal = wzDeviceManufacturerLocal;
+            GetDeviceManufacturer(cchDeviceManufacturer, wzDeviceManufacturerLocalLocal, pcchActualLocal);
+            wzDeviceManufacturer = wzDeviceManufacturer.Slice(0, wzDeviceManufacturerLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetDeviceManufacturer(IWICBitmapCodecInfo* pThis, uint cchDeviceManufacturer, PWSTR wzDeviceManufacturer, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetDeviceManufacturer(cchDeviceManufacturer, wzDeviceManufacturer, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetDeviceModels(uint cchDeviceModels, ref global::System.Span<char> wzDeviceModels, out uint pcchActual)
+    {
+        if (wzDeviceModels != null && wzDeviceModels.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzDeviceModels));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzDeviceModelsLocal = wzDeviceModels)
+        {
+            PWSTR wzDeviceModelsLocalLocal = wzDeviceModelsLocal;
+            GetDeviceModels(cchDeviceModels, wzDeviceModelsLocalLocal, pcchActualLocal);
+            wzDeviceModels = wzDeviceModels.Slice(0, wzDeviceModelsLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetDeviceModels(IWICBitmapCodecInfo* pThis, uint cchDeviceModels, PWSTR wzDeviceModels, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetDeviceModels(cchDeviceModels, wzDeviceModels, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetMimeTypes(uint cchMimeTypes, ref global::System.Span<char> wzMimeTypes, out uint pcchActual)
+    {
+        if (wzMimeTypes != null && wzMimeTypes.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzMimeTypes));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzMimeTypesLocal = wzMimeTypes)
+        {
+            PWSTR wzMimeTypesLocalLocal = wzMimeTypesLocal;
+            GetMimeTypes(cchMimeTypes, wzMimeTypesLocalLocal, pcchActualLocal);
+            wzMimeTypes = wzMimeTypes.Slice(0, wzMimeTypesLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetMimeTypes(IWICBitmapCodecInfo* pThis, uint cchMimeTypes, PWSTR wzMimeTypes, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetMimeTypes(cchMimeTypes, wzMimeTypes, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void GetFileExtensions(uint cchFileExtensions, ref global::System.Span<char> wzFileExtensions, out uint pcchActual)
+    {
+        if (wzFileExtensions != null && wzFileExtensions.LastIndexOf('\0') == -1)
+        {
+            throw new global::System.ArgumentException("Required null terminator missing.", nameof(wzFileExtensions));
+        }
+
+        fixed (uint* pcchActualLocal = &pcchActual)
+        fixed (char* wzFileExtensionsLocal = wzFileExtensions)
+        {
+            PWSTR wzFileExtensionsLocalLocal = wzFileExtensionsLocal;
+            GetFileExtensions(cchFileExtensions, wzFileExtensionsLocalLocal, pcchActualLocal);
+            wzFileExtensions = wzFileExtensions.Slice(0, wzFileExtensionsLocalLocal.Length);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT GetFileExtensions(IWICBitmapCodecInfo* pThis, uint cchFileExtensions, PWSTR wzFileExtensions, uint* pcchActual)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.GetFileExtensions(cchFileExtensions, wzFileExtensions, pcchActual);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void DoesSupportAnimation(out BOOL pfSupportAnimation)
+    {
+        fixed (BOOL* pfSupportAnimationLocal = &pfSupportAnimation)
+        {
+            DoesSupportAnimation(pfSupportAnimationLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT DoesSupportAnimation(IWICBitmapCodecInfo* pThis, BOOL* pfSupportAnimation)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.DoesSupportAnimation(pfSupportAnimation);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void DoesSupportChromakey(out BOOL pfSupportChromakey)
+    {
+        fixed (BOOL* pfSupportChromakeyLocal = &pfSupportChromakey)
+        {
+            DoesSupportChromakey(pfSupportChromakeyLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT DoesSupportChromakey(IWICBitmapCodecInfo* pThis, BOOL* pfSupportChromakey)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.DoesSupportChromakey(pfSupportChromakey);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void DoesSupportLossless(out BOOL pfSupportLossless)
+    {
+        fixed (BOOL* pfSupportLosslessLocal = &pfSupportLossless)
+        {
+            DoesSupportLossless(pfSupportLosslessLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT DoesSupportLossless(IWICBitmapCodecInfo* pThis, BOOL* pfSupportLossless)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.DoesSupportLossless(pfSupportLossless);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void DoesSupportMultiframe(out BOOL pfSupportMultiframe)
+    {
+        fixed (BOOL* pfSupportMultiframeLocal = &pfSupportMultiframe)
+        {
+            DoesSupportMultiframe(pfSupportMultiframeLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT DoesSupportMultiframe(IWICBitmapCodecInfo* pThis, BOOL* pfSupportMultiframe)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.DoesSupportMultiframe(pfSupportMultiframe);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal void MatchesMimeType(string wzMimeType, out BOOL pfMatches)
+    {
+        fixed (BOOL* pfMatchesLocal = &pfMatches)
+        fixed (char* wzMimeTypeLocal = wzMimeType)
+        {
+            MatchesMimeType((PCWSTR)wzMimeTypeLocal, pfMatchesLocal);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
+    private static HRESULT MatchesMimeType(IWICBitmapCodecInfo* pThis, PCWSTR wzMimeType, BOOL* pfMatches)
+    {
+        try
+        {
+            var __hr = ComHelpers.UnwrapCCW<IWICBitmapCodecInfo, Interface>(pThis, out var __unwrappedInstance);
+            if (__hr.Failed)
+            {
+                return __hr;
+            }
+
+            return __unwrappedInstance.MatchesMimeType(wzMimeType, pfMatches);
+        }
+        catch (global::System.Exception __ex)
+        {
+            return __ex.HResult;
+        }
+    }
+
+    internal HRESULT QueryInterface<T>(out T* ppv) where T : unmanaged
+    {
+        var __uuid = typeof(T).GUID;
+        void* __ptr;
+        var __result = QueryInterface(&__uuid, &__ptr);
+
+        if (__result.Succeeded)
+        {
+            ppv = (T*)__ptr;
+        }
+        else
+        {
+            ppv = null;
+        }
+
+        return __result;
+    }
+
+    internal static readonly global::System.Guid IID_Guid = new(0xE87A44C4, 0xB76E, 0x4C47, 0x8B, 0x09, 0x29, 0x8E, 0xB1, 0x2A, 0x27, 0x14);
+
+    [Guid("E87A44C4-B76E-4C47-8B09-298EB12A2714")]
+    [SupportedOSPlatform("windows5.1.2600")]
+    [ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    internal interface Interface : IWICComponentInfo.Interface
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetComponentType(WICComponentType* pType);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetCLSID(Guid* pclsid);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetSigningStatus(uint* pStatus);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetAuthor(uint cchAuthor, PWSTR wzAuthor, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetVendorGUID(Guid* pguidVendor);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetVersion(uint cchVersion, PWSTR wzVersion, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetSpecVersion(uint cchSpecVersion, PWSTR wzSpecVersion, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetFriendlyName(uint cchFriendlyName, PWSTR wzFriendlyName, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetContainerFormat(Guid* pguidContainerFormat);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetPixelFormats(uint cFormats, Guid* pguidPixelFormats, uint* pcActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetColorManagementVersion(uint cchColorManagementVersion, PWSTR wzColorManagementVersion, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetDeviceManufacturer(uint cchDeviceManufacturer, PWSTR wzDeviceManufacturer, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetDeviceModels(uint cchDeviceModels, PWSTR wzDeviceModels, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetMimeTypes(uint cchMimeTypes, PWSTR wzMimeTypes, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT GetFileExtensions(uint cchFileExtensions, PWSTR wzFileExtensions, uint* pcchActual);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT DoesSupportAnimation(BOOL* pfSupportAnimation);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT DoesSupportChromakey(BOOL* pfSupportChromakey);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT DoesSupportLossless(BOOL* pfSupportLossless);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT DoesSupportMultiframe(BOOL* pfSupportMultiframe);
+        [MethodImpl(MethodImplOptions.PreserveSig)]
+        unsafe HRESULT MatchesMimeType(PCWSTR wzMimeType, BOOL* pfMatches);
+    }
+
+    internal struct Vtbl
+    {
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, global::System.Guid*, void**, HRESULT> QueryInterface_1;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint> AddRef_2;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint> Release_3;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, WICComponentType*, HRESULT> GetComponentType_4;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, Guid*, HRESULT> GetCLSID_5;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint*, HRESULT> GetSigningStatus_6;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetAuthor_7;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, Guid*, HRESULT> GetVendorGUID_8;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetVersion_9;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetSpecVersion_10;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetFriendlyName_11;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, Guid*, HRESULT> GetContainerFormat_12;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, Guid*, uint*, HRESULT> GetPixelFormats_13;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetColorManagementVersion_14;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetDeviceManufacturer_15;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetDeviceModels_16;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetMimeTypes_17;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, uint, PWSTR, uint*, HRESULT> GetFileExtensions_18;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, BOOL*, HRESULT> DoesSupportAnimation_19;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, BOOL*, HRESULT> DoesSupportChromakey_20;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, BOOL*, HRESULT> DoesSupportLossless_21;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, BOOL*, HRESULT> DoesSupportMultiframe_22;
+
+        internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, PCWSTR, BOOL*, HRESULT> MatchesMimeType_23;
+    }
+}

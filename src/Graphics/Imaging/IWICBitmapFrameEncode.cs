@@ -1,0 +1,325 @@
+using Windows.Win32.Graphics.Imaging;
+using Windows.Win32.Foundation;
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.CodeDom.Compiler;
+using Windows.Win32.System.Com.StructuredStorage;
+
+namespace Windows.Win32.Graphics.Imaging;
+
+[Guid("00000105-A8F2-4877-BA0A-FD2B6645FB94")]
+[SupportedOSPlatform("windows5.1.2600")]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.183+73e6125f79.RR")]
+internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Vtbl>, IVTable, IComIID
+{
+    private void** lpVtbl;
+
+    internal static readonly Guid IID_Guid = new(0x00000105U, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
+
+    [ComImport, Guid("00000105-A8F2-4877-BA0A-FD2B6645FB94"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), SupportedOSPlatform("windows5.1.2600")]
+    internal interface Interface
+    {
+        [PreserveSig]
+        HRESULT Initialize(IPropertyBag2* pIEncoderOptions);
+        [PreserveSig]
+        HRESULT SetSize(uint uiWidth, uint uiHeight);
+        [PreserveSig]
+        HRESULT SetResolution(double dpiX, double dpiY);
+        [PreserveSig]
+        HRESULT SetPixelFormat(Guid* pPixelFormat);
+        [PreserveSig]
+        HRESULT SetColorContexts(uint cCount, IWICColorContext** ppIColorContext);
+        [PreserveSig]
+        HRESULT SetPalette(IWICPalette* pIPalette);
+        [PreserveSig]
+        HRESULT SetThumbnail(IWICBitmapSource* pIThumbnail);
+        [PreserveSig]
+        HRESULT WritePixels(uint lineCount, uint cbStride, uint cbBufferSize, byte* pbPixels);
+        [PreserveSig]
+        HRESULT WriteSource(IWICBitmapSource* pIBitmapSource, WICRect* prc);
+        [PreserveSig]
+        HRESULT Commit();
+        [PreserveSig]
+        HRESULT GetMetadataQueryWriter(IWICMetadataQueryWriter** ppIMetadataQueryWriter);
+    }
+
+    internal struct Vtbl
+    {
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, Guid*, void**, HRESULT> QueryInterface_1;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, uint> AddRef_2;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, uint> Release_3;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, IPropertyBag2*, HRESULT> Initialize_4;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, uint, uint, HRESULT> SetSize_5;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, double, double, HRESULT> SetResolution_6;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, Guid*, HRESULT> SetPixelFormat_7;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, uint, IWICColorContext**, HRESULT> SetColorContexts_8;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, IWICPalette*, HRESULT> SetPalette_9;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, IWICBitmapSource*, HRESULT> SetThumbnail_10;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, uint, uint, uint, byte*, HRESULT> WritePixels_11;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, IWICBitmapSource*, WICRect*, HRESULT> WriteSource_12;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, HRESULT> Commit_13;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, IWICMetadataQueryWriter**, HRESULT> GetMetadataQueryWriter_14;
+    }
+
+    internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
+    {
+        fixed (void** ppvObject1 = &ppvObject)
+        fixed (Guid* riid1 = &riid)
+        {
+            return QueryInterface(riid1, ppvObject1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT Initialize(IWICBitmapFrameEncode* pThis, IPropertyBag2* pIEncoderOptions)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.Initialize(pIEncoderOptions);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT SetSize(IWICBitmapFrameEncode* pThis, uint uiWidth, uint uiHeight)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.SetSize(uiWidth, uiHeight);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT SetResolution(IWICBitmapFrameEncode* pThis, double dpiX, double dpiY)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.SetResolution(dpiX, dpiY);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal void SetPixelFormat(ref Guid pPixelFormat)
+    {
+        fixed (Guid* pPixelFormat1 = &pPixelFormat)
+        {
+            this.SetPixelFormat(pPixelFormat1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT SetPixelFormat(IWICBitmapFrameEncode* pThis, Guid* pPixelFormat)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.SetPixelFormat(pPixelFormat);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT SetColorContexts(IWICBitmapFrameEncode* pThis, uint cCount, IWICColorContext** ppIColorContext)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.SetColorContexts(cCount, ppIColorContext);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT SetPalette(IWICBitmapFrameEncode* pThis, IWICPalette* pIPalette)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.SetPalette(pIPalette);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT SetThumbnail(IWICBitmapFrameEncode* pThis, IWICBitmapSource* pIThumbnail)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.SetThumbnail(pIThumbnail);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal void WritePixels(uint lineCount, uint cbStride, ReadOnlySpan<byte> pbPixels)
+    {
+        fixed (byte* pbPixels1 = &pbPixels.GetPinnableReference())
+        {
+            this.WritePixels(lineCount, cbStride, (uint)pbPixels.Length, pbPixels1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT WritePixels(IWICBitmapFrameEncode* pThis, uint lineCount, uint cbStride, uint cbBufferSize, byte* pbPixels)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.WritePixels(lineCount, cbStride, cbBufferSize, pbPixels);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal void WriteSource(IWICBitmapSource* pIBitmapSource, in WICRect prc)
+    {
+        fixed (WICRect* prc1 = &prc)
+        {
+            this.WriteSource(pIBitmapSource, prc1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT WriteSource(IWICBitmapFrameEncode* pThis, IWICBitmapSource* pIBitmapSource, WICRect* prc)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.WriteSource(pIBitmapSource, prc);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT Commit(IWICBitmapFrameEncode* pThis)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.Commit();
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT GetMetadataQueryWriter(IWICBitmapFrameEncode* pThis, IWICMetadataQueryWriter** ppIMetadataQueryWriter)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.GetMetadataQueryWriter(ppIMetadataQueryWriter);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal HRESULT QueryInterface<T>(out T* ppv)
+        where T : unmanaged
+    {
+        Guid iid = typeof(T).GUID;
+        void* ppv2;
+        HRESULT __result = QueryInterface(&iid, &ppv2);
+        if (__result.Succeeded)
+        {
+            ppv = (T*)ppv2;
+        }
+        else
+        {
+            ppv = null;
+        }
+
+        return __result;
+    }
+}

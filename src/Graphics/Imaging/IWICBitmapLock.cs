@@ -1,0 +1,178 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.CodeDom.Compiler;
+using Windows.Win32.Foundation;
+
+namespace Windows.Win32.Graphics.Imaging;
+
+[Guid("00000123-A8F2-4877-BA0A-FD2B6645FB94")]
+[SupportedOSPlatform("windows5.1.2600")]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.183+73e6125f79.RR")]
+internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitmapLock.Vtbl>, IVTable, IComIID
+{
+    private void** lpVtbl;
+
+    internal static readonly Guid IID_Guid = new(0x00000123U, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
+
+    [ComImport, Guid("00000123-A8F2-4877-BA0A-FD2B6645FB94"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), SupportedOSPlatform("windows5.1.2600")]
+    internal interface Interface
+    {
+        [PreserveSig]
+        HRESULT GetSize(uint* puiWidth, uint* puiHeight);
+        [PreserveSig]
+        HRESULT GetStride(uint* pcbStride);
+        [PreserveSig]
+        HRESULT GetDataPointer(uint* pcbBufferSize, byte** ppbData);
+        [PreserveSig]
+        HRESULT GetPixelFormat(Guid* pPixelFormat);
+    }
+
+    internal struct Vtbl
+    {
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, Guid*, void**, HRESULT> QueryInterface_1;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, uint> AddRef_2;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, uint> Release_3;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, uint*, uint*, HRESULT> GetSize_4;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, uint*, HRESULT> GetStride_5;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, uint*, byte**, HRESULT> GetDataPointer_6;
+        internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, Guid*, HRESULT> GetPixelFormat_7;
+    }
+
+    internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
+    {
+        fixed (void** ppvObject1 = &ppvObject)
+        fixed (Guid* riid1 = &riid)
+        {
+            return QueryInterface(riid1, ppvObject1);
+        }
+    }
+
+    internal void GetSize(out uint puiWidth, out uint puiHeight)
+    {
+        fixed (uint* puiWidth1 = &puiWidth)
+        fixed (uint* puiHeight1 = &puiHeight)
+        {
+            this.GetSize(puiWidth1, puiHeight1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT GetSize(IWICBitmapLock* pThis, uint* puiWidth, uint* puiHeight)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapLock, IWICBitmapLock.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.GetSize(puiWidth, puiHeight);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal void GetStride(out uint pcbStride)
+    {
+        fixed (uint* pcbStride1 = &pcbStride)
+        {
+            this.GetStride(pcbStride1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT GetStride(IWICBitmapLock* pThis, uint* pcbStride)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapLock, IWICBitmapLock.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.GetStride(pcbStride);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal void GetDataPointer(out uint pcbBufferSize, byte** ppbData)
+    {
+        fixed (uint* pcbBufferSize1 = &pcbBufferSize)
+        {
+            this.GetDataPointer(pcbBufferSize1, ppbData);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT GetDataPointer(IWICBitmapLock* pThis, uint* pcbBufferSize, byte** ppbData)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapLock, IWICBitmapLock.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.GetDataPointer(pcbBufferSize, ppbData);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal void GetPixelFormat(out Guid pPixelFormat)
+    {
+        fixed (Guid* pPixelFormat1 = &pPixelFormat)
+        {
+            this.GetPixelFormat(pPixelFormat1);
+        }
+    }
+
+    [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
+    private static HRESULT GetPixelFormat(IWICBitmapLock* pThis, Guid* pPixelFormat)
+    {
+        try
+        {
+            var hr = ComHelpers.UnwrapCCW<IWICBitmapLock, IWICBitmapLock.Interface>(pThis, out var __target);
+            if (hr.Failed)
+            {
+                return hr;
+            }
+
+            return __target.GetPixelFormat(pPixelFormat);
+        }
+        catch (Exception __exception__)
+        {
+            return (HRESULT)__exception__.HResult;
+        }
+    }
+
+    internal HRESULT QueryInterface<T>(out T* ppv)
+        where T : unmanaged
+    {
+        Guid iid = typeof(T).GUID;
+        void* ppv2;
+        HRESULT __result = QueryInterface(&iid, &ppv2);
+        if (__result.Succeeded)
+        {
+            ppv = (T*)ppv2;
+        }
+        else
+        {
+            ppv = null;
+        }
+
+        return __result;
+    }
+}
