@@ -8,8 +8,21 @@ namespace Windows.Win32
 		where TVTable : unmanaged
 	{
 		/// <summary>
+		/// Built once per interface struct and kept for the life of the process.
+		/// </summary>
+		static void** IVTable.VTable { get; } = CreateVTable();
+
+		/// <summary>
 		/// Implementations write their native function pointers into the given vtable.
 		/// </summary>
 		private protected abstract static unsafe void PopulateVTable(TVTable* vtable);
+
+		private static void** CreateVTable()
+		{
+			var vtable = (void**)global::System.Runtime.CompilerServices.RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(TComInterface), sizeof(TVTable));
+			ComHelpers.PopulateIUnknown(vtable);
+			TComInterface.PopulateVTable((TVTable*)vtable);
+			return vtable;
+		}
 	}
 }

@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+
+namespace Windows.Win32.Graphics.Gdi
+{
+    [DebuggerDisplay("{Value}")]
+    [GeneratedCode("Microsoft.Windows.CsWin32", "0.3.183+73e6125f79.RR")]
+    internal readonly unsafe partial struct HBITMAP
+    {
+        internal readonly void* Value;
+
+        internal HBITMAP(void* value)
+        {
+            Value = value;
+        }
+
+        internal HBITMAP(nint value) : this((void*)value) { }
+
+        public static explicit operator HBITMAP(nint value) => new HBITMAP(value.ToPointer());
+    }
+}
