@@ -29,6 +29,15 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        /// <summary>
+        /// Calls vtable slot 1 and hands back its HRESULT unchanged. A failure is not thrown here,
+        /// so callers can test the result themselves.
+        /// </summary>
+        internal unsafe Windows.Win32.Foundation.HRESULT QueryInterface(global::System.Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
         #region IWICImagingFactory Create-methods wrappers
         /// <summary>
         /// Pins the vendor GUID only for the length of the call. The decoder pointer comes from the
@@ -44,6 +53,16 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
         /// <summary>
+        /// Calls vtable slot 5. A failing HRESULT is thrown as an exception; otherwise the decoder
+        /// written to the out slot is returned.
+        /// </summary>
+        internal unsafe Windows.Win32.Graphics.Imaging.IWICBitmapDecoder* CreateDecoderFromStream(Windows.Win32.System.Com.IStream* pIStream, global::System.Guid* pguidVendor, Windows.Win32.Graphics.Imaging.WICDecodeOptions metadataOptions)
+        {
+            Windows.Win32.Graphics.Imaging.IWICBitmapDecoder* __retVal = default;
+            ((Vtbl*)lpVtbl)->CreateDecoderFromStream_5((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pIStream, pguidVendor, metadataOptions, &__retVal).ThrowOnFailure();
+            return __retVal;
+        }
+        /// <summary>
         /// hFile is a raw native-sized handle value. It is passed through without being checked or
         /// wrapped.
         /// </summary>
@@ -55,8 +74,18 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
         /// <summary>
-        /// Any failure HRESULT from the pointer overload is dropped here. Callers see only what was
-        /// written through ppIInfo.
+        /// Calls vtable slot 6. A failing HRESULT is thrown as an exception; otherwise the decoder
+        /// written to the out slot is returned.
+        /// </summary>
+        internal unsafe Windows.Win32.Graphics.Imaging.IWICBitmapDecoder* CreateDecoderFromFileHandle(nuint hFile, global::System.Guid* pguidVendor, Windows.Win32.Graphics.Imaging.WICDecodeOptions metadataOptions)
+        {
+            Windows.Win32.Graphics.Imaging.IWICBitmapDecoder* __retVal = default;
+            ((Vtbl*)lpVtbl)->CreateDecoderFromFileHandle_6((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), hFile, pguidVendor, metadataOptions, &__retVal).ThrowOnFailure();
+            return __retVal;
+        }
+        /// <summary>
+        /// A failing HRESULT from the pointer overload is thrown as an exception. On success the
+        /// component info is written through ppIInfo.
         /// </summary>
         internal unsafe void CreateComponentInfo(in global::System.Guid clsidComponent, Windows.Win32.Graphics.Imaging.IWICComponentInfo** ppIInfo)
         {
@@ -64,6 +93,13 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 CreateComponentInfo(__clsidComponent, ppIInfo);
             }
+        }
+        /// <summary>
+        /// Calls vtable slot 7. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateComponentInfo(global::System.Guid* clsidComponent, Windows.Win32.Graphics.Imaging.IWICComponentInfo** ppIInfo)
+        {
+            ((Vtbl*)lpVtbl)->CreateComponentInfo_7((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), clsidComponent, ppIInfo).ThrowOnFailure();
         }
         /// <summary>
         /// Both GUIDs are pinned together because the native call reads them at the same time. The
@@ -78,6 +114,16 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
         /// <summary>
+        /// Calls vtable slot 8. A failing HRESULT is thrown as an exception; otherwise the decoder
+        /// written to the out slot is returned.
+        /// </summary>
+        internal unsafe Windows.Win32.Graphics.Imaging.IWICBitmapDecoder* CreateDecoder(global::System.Guid* guidContainerFormat, global::System.Guid* pguidVendor)
+        {
+            Windows.Win32.Graphics.Imaging.IWICBitmapDecoder* __retVal = default;
+            ((Vtbl*)lpVtbl)->CreateDecoder_8((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), guidContainerFormat, pguidVendor, &__retVal).ThrowOnFailure();
+            return __retVal;
+        }
+        /// <summary>
         /// Same pinning pattern as CreateDecoder, applied to the encoder entry.
         /// </summary>
         internal unsafe Windows.Win32.Graphics.Imaging.IWICBitmapEncoder* CreateEncoder(in global::System.Guid guidContainerFormat, in global::System.Guid pguidVendor)
@@ -89,6 +135,16 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
         /// <summary>
+        /// Calls vtable slot 9. A failing HRESULT is thrown as an exception; otherwise the encoder
+        /// written to the out slot is returned.
+        /// </summary>
+        internal unsafe Windows.Win32.Graphics.Imaging.IWICBitmapEncoder* CreateEncoder(global::System.Guid* guidContainerFormat, global::System.Guid* pguidVendor)
+        {
+            Windows.Win32.Graphics.Imaging.IWICBitmapEncoder* __retVal = default;
+            ((Vtbl*)lpVtbl)->CreateEncoder_9((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), guidContainerFormat, pguidVendor, &__retVal).ThrowOnFailure();
+            return __retVal;
+        }
+        /// <summary>
         /// Only the pixel-format GUID needs pinning. The width, height and cache option are passed
         /// by value.
         /// </summary>
@@ -98,6 +154,13 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 CreateBitmap(uiWidth, uiHeight, __pixelFormat, option, ppIBitmap);
             }
+        }
+        /// <summary>
+        /// Calls vtable slot 18. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateBitmap(uint uiWidth, uint uiHeight, global::System.Guid* pixelFormat, Windows.Win32.Graphics.Imaging.WICBitmapCreateCacheOption option, Windows.Win32.Graphics.Imaging.IWICBitmap** ppIBitmap)
+        {
+            ((Vtbl*)lpVtbl)->CreateBitmap_18((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), uiWidth, uiHeight, pixelFormat, option, ppIBitmap).ThrowOnFailure();
         }
         /// <summary>
         /// The byte count sent to native code is always pbBuffer.Length, so the span must cover at
@@ -115,6 +178,13 @@ namespace Windows.Win32.Graphics.Imaging
                 // keep it after the call returns.
                 CreateBitmapFromMemory(uiWidth, uiHeight, __pixelFormat, cbStride, (uint)pbBuffer.Length, __pbBufferLocal, ppIBitmap);
             }
+        }
+        /// <summary>
+        /// Calls vtable slot 21. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateBitmapFromMemory(uint uiWidth, uint uiHeight, global::System.Guid* pixelFormat, uint cbStride, uint cbBufferSize, byte* pbBuffer, Windows.Win32.Graphics.Imaging.IWICBitmap** ppIBitmap)
+        {
+            ((Vtbl*)lpVtbl)->CreateBitmapFromMemory_21((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), uiWidth, uiHeight, pixelFormat, cbStride, cbBufferSize, pbBuffer, ppIBitmap).ThrowOnFailure();
         }
         /// <summary>
         /// Each SafeHandle gets an extra reference for the length of the native call, so the handle
@@ -158,8 +228,9 @@ namespace Windows.Win32.Graphics.Imaging
                 {
                     throw new global::System.ArgumentNullException(paramName: nameof(hPalette));
                 }
-                // The result of the native call is not inspected. Callers see only what was
-                // written through ppIBitmap.
+                // A failing HRESULT from the native call is thrown as an exception, and the finally
+                // block below still releases both handles. On success the bitmap is written through
+                // ppIBitmap.
                 CreateBitmapFromHBITMAP(__hBitmap_local, __hPalette_local, options, ppIBitmap);
             }
             finally
@@ -171,6 +242,13 @@ namespace Windows.Win32.Graphics.Imaging
                 if (__hPalette_added)
                 hPalette.DangerousRelease();
             }
+        }
+        /// <summary>
+        /// Calls vtable slot 22. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateBitmapFromHBITMAP(Windows.Win32.Graphics.Gdi.HBITMAP hBitmap, Windows.Win32.Graphics.Gdi.HPALETTE hPalette, Windows.Win32.Graphics.Imaging.WICBitmapAlphaChannelOption options, Windows.Win32.Graphics.Imaging.IWICBitmap** ppIBitmap)
+        {
+            ((Vtbl*)lpVtbl)->CreateBitmapFromHBITMAP_22((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), hBitmap, hPalette, options, ppIBitmap).ThrowOnFailure();
         }
         /// <summary>
         /// Takes a single icon SafeHandle and holds a reference to it only for the length of the
@@ -206,6 +284,13 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
         /// <summary>
+        /// Calls vtable slot 23. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateBitmapFromHICON(Windows.Win32.UI.WindowsAndMessaging.HICON hIcon, Windows.Win32.Graphics.Imaging.IWICBitmap** ppIBitmap)
+        {
+            ((Vtbl*)lpVtbl)->CreateBitmapFromHICON_23((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), hIcon, ppIBitmap).ThrowOnFailure();
+        }
+        /// <summary>
         /// Pins both the metadata-format GUID and the vendor GUID for the duration of the call.
         /// </summary>
         internal unsafe void CreateQueryWriter(in global::System.Guid guidMetadataFormat, in global::System.Guid pguidVendor, Windows.Win32.Graphics.Imaging.IWICMetadataQueryWriter** ppIQueryWriter)
@@ -217,6 +302,13 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
         /// <summary>
+        /// Calls vtable slot 27. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateQueryWriter(global::System.Guid* guidMetadataFormat, global::System.Guid* pguidVendor, Windows.Win32.Graphics.Imaging.IWICMetadataQueryWriter** ppIQueryWriter)
+        {
+            ((Vtbl*)lpVtbl)->CreateQueryWriter_27((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), guidMetadataFormat, pguidVendor, ppIQueryWriter).ThrowOnFailure();
+        }
+        /// <summary>
         /// The reader pointer is passed as given. Only the vendor GUID needs pinning.
         /// </summary>
         internal unsafe void CreateQueryWriterFromReader(Windows.Win32.Graphics.Imaging.IWICMetadataQueryReader* pIQueryReader, in global::System.Guid pguidVendor, Windows.Win32.Graphics.Imaging.IWICMetadataQueryWriter** ppIQueryWriter)
@@ -225,6 +317,13 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 CreateQueryWriterFromReader(pIQueryReader, __pguidVendor, ppIQueryWriter);
             }
+        }
+        /// <summary>
+        /// Calls vtable slot 28. A failing HRESULT is thrown as an exception.
+        /// </summary>
+        internal unsafe void CreateQueryWriterFromReader(Windows.Win32.Graphics.Imaging.IWICMetadataQueryReader* pIQueryReader, global::System.Guid* pguidVendor, Windows.Win32.Graphics.Imaging.IWICMetadataQueryWriter** ppIQueryWriter)
+        {
+            ((Vtbl*)lpVtbl)->CreateQueryWriterFromReader_28((IWICImagingFactory*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pIQueryReader, pguidVendor, ppIQueryWriter).ThrowOnFailure();
         }
 
         #region Explicit IUnknown
@@ -356,6 +455,39 @@ namespace Windows.Win32.Graphics.Imaging
             internal delegate* unmanaged[Stdcall]<Windows.Win32.Graphics.Imaging.IWICImagingFactory*, Windows.Win32.Graphics.Imaging.IWICBitmapFrameDecode*, Windows.Win32.Graphics.Imaging.IWICFastMetadataEncoder**, Windows.Win32.Foundation.HRESULT> CreateFastMetadataEncoderFromFrameDecode_26;
             internal delegate* unmanaged[Stdcall]<Windows.Win32.Graphics.Imaging.IWICImagingFactory*, global::System.Guid*, global::System.Guid*, Windows.Win32.Graphics.Imaging.IWICMetadataQueryWriter**, Windows.Win32.Foundation.HRESULT> CreateQueryWriter_27;
             internal delegate* unmanaged[Stdcall]<Windows.Win32.Graphics.Imaging.IWICImagingFactory*, Windows.Win32.Graphics.Imaging.IWICMetadataQueryReader*, global::System.Guid*, Windows.Win32.Graphics.Imaging.IWICMetadataQueryWriter**, Windows.Win32.Foundation.HRESULT> CreateQueryWriterFromReader_28;
+        }
+
+        /// <summary>
+        /// Fills slots 4 to 28 with the callbacks below. The three IUnknown slots are filled by the
+        /// shared IVTable plumbing.
+        /// </summary>
+        static unsafe void global::Windows.Win32.IVTable<Windows.Win32.Graphics.Imaging.IWICImagingFactory, Windows.Win32.Graphics.Imaging.IWICImagingFactory.Vtbl>.PopulateVTable(Windows.Win32.Graphics.Imaging.IWICImagingFactory.Vtbl* vtable)
+        {
+            vtable->CreateDecoderFromFilename_4 = &CreateDecoderFromFilename;
+            vtable->CreateDecoderFromStream_5 = &CreateDecoderFromStream;
+            vtable->CreateDecoderFromFileHandle_6 = &CreateDecoderFromFileHandle;
+            vtable->CreateComponentInfo_7 = &CreateComponentInfo;
+            vtable->CreateDecoder_8 = &CreateDecoder;
+            vtable->CreateEncoder_9 = &CreateEncoder;
+            vtable->CreatePalette_10 = &CreatePalette;
+            vtable->CreateFormatConverter_11 = &CreateFormatConverter;
+            vtable->CreateBitmapScaler_12 = &CreateBitmapScaler;
+            vtable->CreateBitmapClipper_13 = &CreateBitmapClipper;
+            vtable->CreateBitmapFlipRotator_14 = &CreateBitmapFlipRotator;
+            vtable->CreateStream_15 = &CreateStream;
+            vtable->CreateColorContext_16 = &CreateColorContext;
+            vtable->CreateColorTransformer_17 = &CreateColorTransformer;
+            vtable->CreateBitmap_18 = &CreateBitmap;
+            vtable->CreateBitmapFromSource_19 = &CreateBitmapFromSource;
+            vtable->CreateBitmapFromSourceRect_20 = &CreateBitmapFromSourceRect;
+            vtable->CreateBitmapFromMemory_21 = &CreateBitmapFromMemory;
+            vtable->CreateBitmapFromHBITMAP_22 = &CreateBitmapFromHBITMAP;
+            vtable->CreateBitmapFromHICON_23 = &CreateBitmapFromHICON;
+            vtable->CreateComponentEnumerator_24 = &CreateComponentEnumerator;
+            vtable->CreateFastMetadataEncoderFromDecoder_25 = &CreateFastMetadataEncoderFromDecoder;
+            vtable->CreateFastMetadataEncoderFromFrameDecode_26 = &CreateFastMetadataEncoderFromFrameDecode;
+            vtable->CreateQueryWriter_27 = &CreateQueryWriter;
+            vtable->CreateQueryWriterFromReader_28 = &CreateQueryWriterFromReader;
         }
 
         #region UnmanagedCallersOnly callback methods for interacting with CCW-instances
@@ -776,6 +908,10 @@ namespace Windows.Win32.Graphics.Imaging
         /// same GUID split into its component parts.
         /// </summary>
         internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0xec5ec8a9u, 0xc395, 0x4314, 0x9c, 0x77, 0x54, 0xd7, 0xa9, 0x35, 0xff, 0x70);
+        /// <summary>
+        /// The IID this struct stands for, as the IComIID contract exposes it.
+        /// </summary>
+        static ref readonly global::System.Guid global::Windows.Win32.IComIID.Guid => ref IID_Guid;
     }
 }
 #endregion

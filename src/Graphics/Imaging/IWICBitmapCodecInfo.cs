@@ -23,12 +23,22 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal HRESULT QueryInterface(global::System.Guid* riid, void** ppvObject)
+    {
+        return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), riid, ppvObject);
+    }
+
     internal void GetComponentType(out WICComponentType pType)
     {
         fixed (WICComponentType* pTypeLocal = &pType)
         {
             GetComponentType(pTypeLocal);
         }
+    }
+
+    internal void GetComponentType(WICComponentType* pType)
+    {
+        ((Vtbl*)lpVtbl)->GetComponentType_4((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pType).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -58,6 +68,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetCLSID(Guid* pclsid)
+    {
+        ((Vtbl*)lpVtbl)->GetCLSID_5((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pclsid).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetCLSID(IWICBitmapCodecInfo* pThis, Guid* pclsid)
     {
@@ -83,6 +98,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             GetSigningStatus(pStatusLocal);
         }
+    }
+
+    internal void GetSigningStatus(uint* pStatus)
+    {
+        ((Vtbl*)lpVtbl)->GetSigningStatus_6((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pStatus).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -120,6 +140,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetAuthor(uint cchAuthor, PWSTR wzAuthor, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetAuthor_7((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchAuthor, wzAuthor, pcchActual).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetAuthor(IWICBitmapCodecInfo* pThis, uint cchAuthor, PWSTR wzAuthor, uint* pcchActual)
     {
@@ -145,6 +170,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             GetVendorGUID(pguidVendorLocal);
         }
+    }
+
+    internal void GetVendorGUID(Guid* pguidVendor)
+    {
+        ((Vtbl*)lpVtbl)->GetVendorGUID_8((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pguidVendor).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -182,6 +212,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetVersion(uint cchVersion, PWSTR wzVersion, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetVersion_9((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchVersion, wzVersion, pcchActual).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetVersion(IWICBitmapCodecInfo* pThis, uint cchVersion, PWSTR wzVersion, uint* pcchActual)
     {
@@ -215,6 +250,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
             GetSpecVersion(cchSpecVersion, wzSpecVersionLocalLocal, pcchActualLocal);
             wzSpecVersion = wzSpecVersion.Slice(0, wzSpecVersionLocalLocal.Length);
         }
+    }
+
+    internal void GetSpecVersion(uint cchSpecVersion, PWSTR wzSpecVersion, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetSpecVersion_10((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchSpecVersion, wzSpecVersion, pcchActual).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -252,6 +292,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetFriendlyName(uint cchFriendlyName, PWSTR wzFriendlyName, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetFriendlyName_11((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchFriendlyName, wzFriendlyName, pcchActual).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetFriendlyName(IWICBitmapCodecInfo* pThis, uint cchFriendlyName, PWSTR wzFriendlyName, uint* pcchActual)
     {
@@ -277,6 +322,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             GetContainerFormat(pguidContainerFormatLocal);
         }
+    }
+
+    internal void GetContainerFormat(Guid* pguidContainerFormat)
+    {
+        ((Vtbl*)lpVtbl)->GetContainerFormat_12((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pguidContainerFormat).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -305,6 +355,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             GetPixelFormats((uint)pguidPixelFormats.Length, pguidPixelFormatsLocal, pcActualLocal);
         }
+    }
+
+    internal void GetPixelFormats(uint cFormats, Guid* pguidPixelFormats, uint* pcActual)
+    {
+        ((Vtbl*)lpVtbl)->GetPixelFormats_13((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cFormats, pguidPixelFormats, pcActual).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -342,6 +397,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetColorManagementVersion(uint cchColorManagementVersion, PWSTR wzColorManagementVersion, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetColorManagementVersion_14((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchColorManagementVersion, wzColorManagementVersion, pcchActual).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetColorManagementVersion(IWICBitmapCodecInfo* pThis, uint cchColorManagementVersion, PWSTR wzColorManagementVersion, uint* pcchActual)
     {
@@ -375,6 +435,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
             GetDeviceManufacturer(cchDeviceManufacturer, wzDeviceManufacturerLocalLocal, pcchActualLocal);
             wzDeviceManufacturer = wzDeviceManufacturer.Slice(0, wzDeviceManufacturerLocalLocal.Length);
         }
+    }
+
+    internal void GetDeviceManufacturer(uint cchDeviceManufacturer, PWSTR wzDeviceManufacturer, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetDeviceManufacturer_15((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchDeviceManufacturer, wzDeviceManufacturer, pcchActual).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -412,6 +477,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetDeviceModels(uint cchDeviceModels, PWSTR wzDeviceModels, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetDeviceModels_16((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchDeviceModels, wzDeviceModels, pcchActual).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetDeviceModels(IWICBitmapCodecInfo* pThis, uint cchDeviceModels, PWSTR wzDeviceModels, uint* pcchActual)
     {
@@ -445,6 +515,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
             GetMimeTypes(cchMimeTypes, wzMimeTypesLocalLocal, pcchActualLocal);
             wzMimeTypes = wzMimeTypes.Slice(0, wzMimeTypesLocalLocal.Length);
         }
+    }
+
+    internal void GetMimeTypes(uint cchMimeTypes, PWSTR wzMimeTypes, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetMimeTypes_17((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchMimeTypes, wzMimeTypes, pcchActual).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -482,6 +557,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void GetFileExtensions(uint cchFileExtensions, PWSTR wzFileExtensions, uint* pcchActual)
+    {
+        ((Vtbl*)lpVtbl)->GetFileExtensions_18((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), cchFileExtensions, wzFileExtensions, pcchActual).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT GetFileExtensions(IWICBitmapCodecInfo* pThis, uint cchFileExtensions, PWSTR wzFileExtensions, uint* pcchActual)
     {
@@ -507,6 +587,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             DoesSupportAnimation(pfSupportAnimationLocal);
         }
+    }
+
+    internal void DoesSupportAnimation(BOOL* pfSupportAnimation)
+    {
+        ((Vtbl*)lpVtbl)->DoesSupportAnimation_19((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pfSupportAnimation).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -536,6 +621,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void DoesSupportChromakey(BOOL* pfSupportChromakey)
+    {
+        ((Vtbl*)lpVtbl)->DoesSupportChromakey_20((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pfSupportChromakey).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT DoesSupportChromakey(IWICBitmapCodecInfo* pThis, BOOL* pfSupportChromakey)
     {
@@ -561,6 +651,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             DoesSupportLossless(pfSupportLosslessLocal);
         }
+    }
+
+    internal void DoesSupportLossless(BOOL* pfSupportLossless)
+    {
+        ((Vtbl*)lpVtbl)->DoesSupportLossless_21((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pfSupportLossless).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -590,6 +685,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
+    internal void DoesSupportMultiframe(BOOL* pfSupportMultiframe)
+    {
+        ((Vtbl*)lpVtbl)->DoesSupportMultiframe_22((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), pfSupportMultiframe).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
     private static HRESULT DoesSupportMultiframe(IWICBitmapCodecInfo* pThis, BOOL* pfSupportMultiframe)
     {
@@ -616,6 +716,11 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         {
             MatchesMimeType((PCWSTR)wzMimeTypeLocal, pfMatchesLocal);
         }
+    }
+
+    internal void MatchesMimeType(PCWSTR wzMimeType, BOOL* pfMatches)
+    {
+        ((Vtbl*)lpVtbl)->MatchesMimeType_23((IWICBitmapCodecInfo*)Unsafe.AsPointer(ref this), wzMimeType, pfMatches).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
@@ -656,6 +761,8 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
     }
 
     internal static readonly global::System.Guid IID_Guid = new(0xE87A44C4, 0xB76E, 0x4C47, 0x8B, 0x09, 0x29, 0x8E, 0xB1, 0x2A, 0x27, 0x14);
+
+    static ref readonly global::System.Guid IComIID.Guid => ref IID_Guid;
 
     [Guid("E87A44C4-B76E-4C47-8B09-298EB12A2714")]
     [SupportedOSPlatform("windows5.1.2600")]
@@ -752,5 +859,29 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, BOOL*, HRESULT> DoesSupportMultiframe_22;
 
         internal unsafe delegate* unmanaged[Stdcall]<IWICBitmapCodecInfo*, PCWSTR, BOOL*, HRESULT> MatchesMimeType_23;
+    }
+
+    static void IVTable<IWICBitmapCodecInfo, Vtbl>.PopulateVTable(Vtbl* vtable)
+    {
+        vtable->GetComponentType_4 = &GetComponentType;
+        vtable->GetCLSID_5 = &GetCLSID;
+        vtable->GetSigningStatus_6 = &GetSigningStatus;
+        vtable->GetAuthor_7 = &GetAuthor;
+        vtable->GetVendorGUID_8 = &GetVendorGUID;
+        vtable->GetVersion_9 = &GetVersion;
+        vtable->GetSpecVersion_10 = &GetSpecVersion;
+        vtable->GetFriendlyName_11 = &GetFriendlyName;
+        vtable->GetContainerFormat_12 = &GetContainerFormat;
+        vtable->GetPixelFormats_13 = &GetPixelFormats;
+        vtable->GetColorManagementVersion_14 = &GetColorManagementVersion;
+        vtable->GetDeviceManufacturer_15 = &GetDeviceManufacturer;
+        vtable->GetDeviceModels_16 = &GetDeviceModels;
+        vtable->GetMimeTypes_17 = &GetMimeTypes;
+        vtable->GetFileExtensions_18 = &GetFileExtensions;
+        vtable->DoesSupportAnimation_19 = &DoesSupportAnimation;
+        vtable->DoesSupportChromakey_20 = &DoesSupportChromakey;
+        vtable->DoesSupportLossless_21 = &DoesSupportLossless;
+        vtable->DoesSupportMultiframe_22 = &DoesSupportMultiframe;
+        vtable->MatchesMimeType_23 = &MatchesMimeType;
     }
 }

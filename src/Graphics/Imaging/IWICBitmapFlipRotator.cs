@@ -85,6 +85,19 @@ namespace Windows.Win32.Graphics.Imaging {
 			internal unsafe delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator*, global::Windows.Win32.Graphics.Imaging.IWICBitmapSource*, global::Windows.Win32.Graphics.Imaging.WICBitmapTransformOptions, global::Windows.Win32.Foundation.HRESULT> Initialize_9;
 		}
 
+		/// <summary>
+		/// Fills the slots after IUnknown with this struct's entry points, in vtable order.
+		/// </summary>
+		static void global::Windows.Win32.IVTable<global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator, global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl>.PopulateVTable(global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl* vtable)
+		{
+			vtable->GetSize_4 = &GetSize;
+			vtable->GetPixelFormat_5 = &GetPixelFormat;
+			vtable->GetResolution_6 = &GetResolution;
+			vtable->CopyPalette_7 = &CopyPalette;
+			vtable->CopyPixels_8 = &CopyPixels;
+			vtable->Initialize_9 = &Initialize;
+		}
+
 		/// <inheritdoc cref="ComHelpers.GetIID{T}"/>
 		internal static ref readonly global::System.Guid Guid
 		{
@@ -92,6 +105,12 @@ namespace Windows.Win32.Graphics.Imaging {
 			// lookup.
 			get => ref IID_Guid;
 		}
+
+		/// <summary>
+		/// Implements IComIID explicitly: the property above is not public, so it cannot implement
+		/// the static abstract member itself.
+		/// </summary>
+		static ref readonly global::System.Guid global::Windows.Win32.IComIID.Guid => ref IID_Guid;
 
 		/// <inheritdoc cref="global::Windows.Win32.Graphics.Imaging.IWICBitmapSource.QueryInterface(in global::System.Guid, void**)" />
 		internal global::Windows.Win32.Foundation.HRESULT QueryInterface(in global::System.Guid riid, out void* ppvObject)
@@ -105,6 +124,14 @@ namespace Windows.Win32.Graphics.Imaging {
 					return QueryInterface(riid2, ppvObject2);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Calls slot 1 of the native vtable. The HRESULT is returned, not thrown, so callers can test it.
+		/// </summary>
+		internal unsafe global::Windows.Win32.Foundation.HRESULT QueryInterface(global::System.Guid* riid, void** ppvObject)
+		{
+			return ((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl*)lpVtbl)->QueryInterface_1((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), riid, ppvObject);
 		}
 
 		/// <summary>
@@ -147,6 +174,14 @@ namespace Windows.Win32.Graphics.Imaging {
 			}
 		}
 
+		/// <summary>
+		/// Calls the native GetSize slot through the vtable and throws on a failing HRESULT.
+		/// </summary>
+		internal unsafe void GetSize(uint* puiWidth, uint* puiHeight)
+		{
+			((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl*)lpVtbl)->GetSize_4((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), puiWidth, puiHeight).ThrowOnFailure();
+		}
+
 		/// <inheritdoc cref="global::Windows.Win32.Graphics.Imaging.IWICBitmapSource.GetPixelFormat(global::System.Guid*)" />
 		internal unsafe void GetPixelFormat(out global::System.Guid pPixelFormat)
 		{
@@ -154,6 +189,11 @@ namespace Windows.Win32.Graphics.Imaging {
 			{
 				GetPixelFormat(pPixelFormat2);
 			}
+		}
+
+		internal unsafe void GetPixelFormat(global::System.Guid* pPixelFormat)
+		{
+			((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl*)lpVtbl)->GetPixelFormat_5((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pPixelFormat).ThrowOnFailure();
 		}
 
 		/// <summary>
@@ -189,6 +229,11 @@ namespace Windows.Win32.Graphics.Imaging {
 					GetResolution(pDpiX2, pDpiY2);
 				}
 			}
+		}
+
+		internal unsafe void GetResolution(double* pDpiX, double* pDpiY)
+		{
+			((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl*)lpVtbl)->GetResolution_6((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pDpiX, pDpiY).ThrowOnFailure();
 		}
 
 		[global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -243,6 +288,11 @@ namespace Windows.Win32.Graphics.Imaging {
 					CopyPixels(prc2, cbStride, (uint)pbBuffer.Length, pbBuffer2);
 				}
 			}
+		}
+
+		internal unsafe void CopyPixels(global::Windows.Win32.Graphics.Imaging.WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
+		{
+			((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator.Vtbl*)lpVtbl)->CopyPixels_8((global::Windows.Win32.Graphics.Imaging.IWICBitmapFlipRotator*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), prc, cbStride, cbBufferSize, pbBuffer).ThrowOnFailure();
 		}
 
 		/// <summary>

@@ -18,6 +18,8 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
 
     internal static readonly Guid IID_Guid = new(0x00000105U, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
 
+    static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
     [ComImport, Guid("00000105-A8F2-4877-BA0A-FD2B6645FB94"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), SupportedOSPlatform("windows5.1.2600")]
     internal interface Interface
     {
@@ -63,6 +65,21 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         internal delegate* unmanaged[Stdcall]<IWICBitmapFrameEncode*, IWICMetadataQueryWriter**, HRESULT> GetMetadataQueryWriter_14;
     }
 
+    static void IVTable<IWICBitmapFrameEncode, IWICBitmapFrameEncode.Vtbl>.PopulateVTable(IWICBitmapFrameEncode.Vtbl* vtable)
+    {
+        vtable->Initialize_4 = &Initialize;
+        vtable->SetSize_5 = &SetSize;
+        vtable->SetResolution_6 = &SetResolution;
+        vtable->SetPixelFormat_7 = &SetPixelFormat;
+        vtable->SetColorContexts_8 = &SetColorContexts;
+        vtable->SetPalette_9 = &SetPalette;
+        vtable->SetThumbnail_10 = &SetThumbnail;
+        vtable->WritePixels_11 = &WritePixels;
+        vtable->WriteSource_12 = &WriteSource;
+        vtable->Commit_13 = &Commit;
+        vtable->GetMetadataQueryWriter_14 = &GetMetadataQueryWriter;
+    }
+
     internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
     {
         fixed (void** ppvObject1 = &ppvObject)
@@ -70,6 +87,11 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         {
             return QueryInterface(riid1, ppvObject1);
         }
+    }
+
+    internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+    {
+        return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICBitmapFrameEncode*)Unsafe.AsPointer(ref this), riid, ppvObject);
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -135,6 +157,11 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         {
             this.SetPixelFormat(pPixelFormat1);
         }
+    }
+
+    internal void SetPixelFormat(Guid* pPixelFormat)
+    {
+        ((Vtbl*)lpVtbl)->SetPixelFormat_7((IWICBitmapFrameEncode*)Unsafe.AsPointer(ref this), pPixelFormat).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -221,6 +248,11 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
     }
 
+    internal void WritePixels(uint lineCount, uint cbStride, uint cbBufferSize, byte* pbPixels)
+    {
+        ((Vtbl*)lpVtbl)->WritePixels_11((IWICBitmapFrameEncode*)Unsafe.AsPointer(ref this), lineCount, cbStride, cbBufferSize, pbPixels).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT WritePixels(IWICBitmapFrameEncode* pThis, uint lineCount, uint cbStride, uint cbBufferSize, byte* pbPixels)
     {
@@ -246,6 +278,11 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         {
             this.WriteSource(pIBitmapSource, prc1);
         }
+    }
+
+    internal void WriteSource(IWICBitmapSource* pIBitmapSource, WICRect* prc)
+    {
+        ((Vtbl*)lpVtbl)->WriteSource_12((IWICBitmapFrameEncode*)Unsafe.AsPointer(ref this), pIBitmapSource, prc).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]

@@ -16,6 +16,8 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
 
     internal static readonly Guid IID_Guid = new(0x00000123U, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
 
+    static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
     [ComImport, Guid("00000123-A8F2-4877-BA0A-FD2B6645FB94"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), SupportedOSPlatform("windows5.1.2600")]
     internal interface Interface
     {
@@ -40,6 +42,14 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         internal delegate* unmanaged[Stdcall]<IWICBitmapLock*, Guid*, HRESULT> GetPixelFormat_7;
     }
 
+    static void IVTable<IWICBitmapLock, IWICBitmapLock.Vtbl>.PopulateVTable(IWICBitmapLock.Vtbl* vtable)
+    {
+        vtable->GetSize_4 = &GetSize;
+        vtable->GetStride_5 = &GetStride;
+        vtable->GetDataPointer_6 = &GetDataPointer;
+        vtable->GetPixelFormat_7 = &GetPixelFormat;
+    }
+
     internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
     {
         fixed (void** ppvObject1 = &ppvObject)
@@ -49,6 +59,11 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
     }
 
+    internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+    {
+        return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICBitmapLock*)Unsafe.AsPointer(ref this), riid, ppvObject);
+    }
+
     internal void GetSize(out uint puiWidth, out uint puiHeight)
     {
         fixed (uint* puiWidth1 = &puiWidth)
@@ -56,6 +71,11 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         {
             this.GetSize(puiWidth1, puiHeight1);
         }
+    }
+
+    internal void GetSize(uint* puiWidth, uint* puiHeight)
+    {
+        ((Vtbl*)lpVtbl)->GetSize_4((IWICBitmapLock*)Unsafe.AsPointer(ref this), puiWidth, puiHeight).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -85,6 +105,11 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
     }
 
+    internal void GetStride(uint* pcbStride)
+    {
+        ((Vtbl*)lpVtbl)->GetStride_5((IWICBitmapLock*)Unsafe.AsPointer(ref this), pcbStride).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetStride(IWICBitmapLock* pThis, uint* pcbStride)
     {
@@ -112,6 +137,11 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
     }
 
+    internal void GetDataPointer(uint* pcbBufferSize, byte** ppbData)
+    {
+        ((Vtbl*)lpVtbl)->GetDataPointer_6((IWICBitmapLock*)Unsafe.AsPointer(ref this), pcbBufferSize, ppbData).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
     private static HRESULT GetDataPointer(IWICBitmapLock* pThis, uint* pcbBufferSize, byte** ppbData)
     {
@@ -137,6 +167,11 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         {
             this.GetPixelFormat(pPixelFormat1);
         }
+    }
+
+    internal void GetPixelFormat(Guid* pPixelFormat)
+    {
+        ((Vtbl*)lpVtbl)->GetPixelFormat_7((IWICBitmapLock*)Unsafe.AsPointer(ref this), pPixelFormat).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]

@@ -25,6 +25,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal HRESULT QueryInterface(global::System.Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICColorTransform*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
         internal void GetSize(out uint puiWidth, out uint puiHeight)
         {
             fixed (uint* puiHeightLocal = &puiHeight)
@@ -34,6 +39,11 @@ namespace Windows.Win32.Graphics.Imaging
                     this.GetSize(puiWidthLocal, puiHeightLocal);
                 }
             }
+        }
+
+        internal void GetSize(uint* puiWidth, uint* puiHeight)
+        {
+            ((Vtbl*)lpVtbl)->GetSize_4((IWICColorTransform*)Unsafe.AsPointer(ref this), puiWidth, puiHeight).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -60,6 +70,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 this.GetPixelFormat(pPixelFormatLocal);
             }
+        }
+
+        internal void GetPixelFormat(global::System.Guid* pPixelFormat)
+        {
+            ((Vtbl*)lpVtbl)->GetPixelFormat_5((IWICColorTransform*)Unsafe.AsPointer(ref this), pPixelFormat).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -89,6 +104,11 @@ namespace Windows.Win32.Graphics.Imaging
                     this.GetResolution(pDpiXLocal, pDpiYLocal);
                 }
             }
+        }
+
+        internal void GetResolution(double* pDpiX, double* pDpiY)
+        {
+            ((Vtbl*)lpVtbl)->GetResolution_6((IWICColorTransform*)Unsafe.AsPointer(ref this), pDpiX, pDpiY).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -138,6 +158,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void CopyPixels(WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
+        {
+            ((Vtbl*)lpVtbl)->CopyPixels_8((IWICColorTransform*)Unsafe.AsPointer(ref this), prc, cbStride, cbBufferSize, pbBuffer).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT CopyPixels(IWICColorTransform* pThis, WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
         {
@@ -162,6 +187,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 this.Initialize(pIBitmapSource, pIContextSource, pIContextDest, pixelFmtDestLocal);
             }
+        }
+
+        internal void Initialize(IWICBitmapSource* pIBitmapSource, IWICColorContext* pIContextSource, IWICColorContext* pIContextDest, global::System.Guid* pixelFmtDest)
+        {
+            ((Vtbl*)lpVtbl)->Initialize_9((IWICColorTransform*)Unsafe.AsPointer(ref this), pIBitmapSource, pIContextSource, pIContextDest, pixelFmtDest).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -201,6 +231,8 @@ namespace Windows.Win32.Graphics.Imaging
 
         internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0xB66F034F, 0xD0E2, 0x40AB, 0xB4, 0x36, 0x6D, 0xE3, 0x9E, 0x32, 0x1A, 0x94);
 
+        static ref readonly global::System.Guid IComIID.Guid => ref IID_Guid;
+
         [ComImport]
         [global::System.Runtime.InteropServices.Guid("B66F034F-D0E2-40AB-B436-6DE39E321A94")]
         [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -237,6 +269,16 @@ namespace Windows.Win32.Graphics.Imaging
             internal delegate* unmanaged[Stdcall]<IWICColorTransform*, IWICPalette*, HRESULT> CopyPalette_7;
             internal delegate* unmanaged[Stdcall]<IWICColorTransform*, WICRect*, uint, uint, byte*, HRESULT> CopyPixels_8;
             internal delegate* unmanaged[Stdcall]<IWICColorTransform*, IWICBitmapSource*, IWICColorContext*, IWICColorContext*, global::System.Guid*, HRESULT> Initialize_9;
+        }
+
+        static void IVTable<IWICColorTransform, IWICColorTransform.Vtbl>.PopulateVTable(IWICColorTransform.Vtbl* vtable)
+        {
+            vtable->GetSize_4 = &GetSize;
+            vtable->GetPixelFormat_5 = &GetPixelFormat;
+            vtable->GetResolution_6 = &GetResolution;
+            vtable->CopyPalette_7 = &CopyPalette;
+            vtable->CopyPixels_8 = &CopyPixels;
+            vtable->Initialize_9 = &Initialize;
         }
     }
 }

@@ -25,12 +25,22 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal HRESULT QueryInterface(global::System.Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)this.lpVtbl)->QueryInterface_1((IWICComponentInfo*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
         internal void GetComponentType(out WICComponentType pType)
         {
             fixed (WICComponentType* pTypeLocal = &pType)
             {
                 this.GetComponentType(pTypeLocal);
             }
+        }
+
+        internal void GetComponentType(WICComponentType* pType)
+        {
+            ((Vtbl*)this.lpVtbl)->GetComponentType_4((IWICComponentInfo*)Unsafe.AsPointer(ref this), pType).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -59,6 +69,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void GetCLSID(global::System.Guid* pclsid)
+        {
+            ((Vtbl*)this.lpVtbl)->GetCLSID_5((IWICComponentInfo*)Unsafe.AsPointer(ref this), pclsid).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT GetCLSID(IWICComponentInfo* pThis, global::System.Guid* pclsid)
         {
@@ -83,6 +98,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 this.GetSigningStatus(pStatusLocal);
             }
+        }
+
+        internal void GetSigningStatus(uint* pStatus)
+        {
+            ((Vtbl*)this.lpVtbl)->GetSigningStatus_6((IWICComponentInfo*)Unsafe.AsPointer(ref this), pStatus).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -120,6 +140,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void GetAuthor(uint cchAuthor, PWSTR wzAuthor, uint* pcchActual)
+        {
+            ((Vtbl*)this.lpVtbl)->GetAuthor_7((IWICComponentInfo*)Unsafe.AsPointer(ref this), cchAuthor, wzAuthor, pcchActual).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT GetAuthor(IWICComponentInfo* pThis, uint cchAuthor, PWSTR wzAuthor, uint* pcchActual)
         {
@@ -144,6 +169,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 this.GetVendorGUID(pguidVendorLocal);
             }
+        }
+
+        internal void GetVendorGUID(global::System.Guid* pguidVendor)
+        {
+            ((Vtbl*)this.lpVtbl)->GetVendorGUID_8((IWICComponentInfo*)Unsafe.AsPointer(ref this), pguidVendor).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -181,6 +211,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void GetVersion(uint cchVersion, PWSTR wzVersion, uint* pcchActual)
+        {
+            ((Vtbl*)this.lpVtbl)->GetVersion_9((IWICComponentInfo*)Unsafe.AsPointer(ref this), cchVersion, wzVersion, pcchActual).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT GetVersion(IWICComponentInfo* pThis, uint cchVersion, PWSTR wzVersion, uint* pcchActual)
         {
@@ -216,6 +251,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void GetSpecVersion(uint cchSpecVersion, PWSTR wzSpecVersion, uint* pcchActual)
+        {
+            ((Vtbl*)this.lpVtbl)->GetSpecVersion_10((IWICComponentInfo*)Unsafe.AsPointer(ref this), cchSpecVersion, wzSpecVersion, pcchActual).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT GetSpecVersion(IWICComponentInfo* pThis, uint cchSpecVersion, PWSTR wzSpecVersion, uint* pcchActual)
         {
@@ -249,6 +289,11 @@ namespace Windows.Win32.Graphics.Imaging
                     wzFriendlyName = wzFriendlyName.Slice(0, wstrwzFriendlyName.Length);
                 }
             }
+        }
+
+        internal void GetFriendlyName(uint cchFriendlyName, PWSTR wzFriendlyName, uint* pcchActual)
+        {
+            ((Vtbl*)this.lpVtbl)->GetFriendlyName_11((IWICComponentInfo*)Unsafe.AsPointer(ref this), cchFriendlyName, wzFriendlyName, pcchActual).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -287,6 +332,8 @@ namespace Windows.Win32.Graphics.Imaging
         }
 
         internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x23BC3F0A, 0x698B, 0x4357, 0x88, 0x6B, 0xF2, 0x4D, 0x50, 0x67, 0x13, 0x34);
+
+        static ref readonly global::System.Guid IComIID.Guid => ref IID_Guid;
 
         [ComImport]
         [global::System.Runtime.InteropServices.Guid("23BC3F0A-698B-4357-886B-F24D50671334")]
@@ -332,6 +379,18 @@ namespace Windows.Win32.Graphics.Imaging
             internal delegate* unmanaged[Stdcall]<IWICComponentInfo*, uint, PWSTR, uint*, HRESULT> GetVersion_9;
             internal delegate* unmanaged[Stdcall]<IWICComponentInfo*, uint, PWSTR, uint*, HRESULT> GetSpecVersion_10;
             internal delegate* unmanaged[Stdcall]<IWICComponentInfo*, uint, PWSTR, uint*, HRESULT> GetFriendlyName_11;
+        }
+
+        static void IVTable<IWICComponentInfo, Vtbl>.PopulateVTable(Vtbl* vtable)
+        {
+            vtable->GetComponentType_4 = &GetComponentType;
+            vtable->GetCLSID_5 = &GetCLSID;
+            vtable->GetSigningStatus_6 = &GetSigningStatus;
+            vtable->GetAuthor_7 = &GetAuthor;
+            vtable->GetVendorGUID_8 = &GetVendorGUID;
+            vtable->GetVersion_9 = &GetVersion;
+            vtable->GetSpecVersion_10 = &GetSpecVersion;
+            vtable->GetFriendlyName_11 = &GetFriendlyName;
         }
     }
 }

@@ -25,6 +25,11 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         }
     }
 
+    internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+    {
+        return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICMetadataQueryReader*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), riid, ppvObject);
+    }
+
     /// <include file='IWICMetadataQueryReader.xml' path='doc/member[@name="IWICMetadataQueryReader.GetContainerFormat(System.Guid*)"]/*' />
     internal void GetContainerFormat(out Guid pguidContainerFormat)
     {
@@ -32,6 +37,11 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         {
             GetContainerFormat(pguidContainerFormatLocal);
         }
+    }
+
+    internal void GetContainerFormat(Guid* pguidContainerFormat)
+    {
+        ((Vtbl*)lpVtbl)->GetContainerFormat_4((IWICMetadataQueryReader*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pguidContainerFormat).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -70,6 +80,11 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         }
     }
 
+    internal void GetLocation(uint cchMaxLength, PWSTR wzNamespace, uint* pcchActualLength)
+    {
+        ((Vtbl*)lpVtbl)->GetLocation_5((IWICMetadataQueryReader*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), cchMaxLength, wzNamespace, pcchActualLength).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static HRESULT GetLocation(IWICMetadataQueryReader* pThis, uint cchMaxLength, PWSTR wzNamespace, uint* pcchActualLength)
     {
@@ -96,6 +111,11 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         {
             GetMetadataByName(wzNameLocal, pvarValueLocal);
         }
+    }
+
+    internal void GetMetadataByName(PCWSTR wzName, PROPVARIANT* pvarValue)
+    {
+        ((Vtbl*)lpVtbl)->GetMetadataByName_6((IWICMetadataQueryReader*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), wzName, pvarValue).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -146,6 +166,8 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
 
     internal static readonly Guid IID_Guid = new Guid(0x30989668, 0xE1C9, 0x4597, 0xB3, 0x95, 0x45, 0x8E, 0xED, 0xB8, 0x08, 0xDF);
 
+    static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
     [ComImport]
     [Guid("30989668-E1C9-4597-B395-458EEDB808DF")]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -182,5 +204,13 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         internal delegate* unmanaged[Stdcall]<IWICMetadataQueryReader*, PCWSTR, PROPVARIANT*, HRESULT> GetMetadataByName_6;
         /// <include file='IWICMetadataQueryReader.xml' path='doc/member[@name="IWICMetadataQueryReader.GetEnumerator(Windows.Win32.System.Com.IEnumString**)"]/*' />
         internal delegate* unmanaged[Stdcall]<IWICMetadataQueryReader*, global::Windows.Win32.System.Com.IEnumString**, HRESULT> GetEnumerator_7;
+    }
+
+    static void IVTable<IWICMetadataQueryReader, IWICMetadataQueryReader.Vtbl>.PopulateVTable(IWICMetadataQueryReader.Vtbl* vtable)
+    {
+        vtable->GetContainerFormat_4 = &GetContainerFormat;
+        vtable->GetLocation_5 = &GetLocation;
+        vtable->GetMetadataByName_6 = &GetMetadataByName;
+        vtable->GetEnumerator_7 = &GetEnumerator;
     }
 }

@@ -25,6 +25,11 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         }
     }
 
+    internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+    {
+        return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICMetadataQueryWriter*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), riid, ppvObject);
+    }
+
     /// <include file='IWICMetadataQueryWriter.xml' path='doc/member[@name="IWICMetadataQueryWriter.GetContainerFormat(System.Guid*)"]/*' />
     internal void GetContainerFormat(out Guid pguidContainerFormat)
     {
@@ -32,6 +37,11 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         {
             GetContainerFormat(pguidContainerFormatLocal);
         }
+    }
+
+    internal void GetContainerFormat(Guid* pguidContainerFormat)
+    {
+        ((Vtbl*)lpVtbl)->GetContainerFormat_4((IWICMetadataQueryWriter*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pguidContainerFormat).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -70,6 +80,11 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         }
     }
 
+    internal void GetLocation(uint cchMaxLength, PWSTR wzNamespace, uint* pcchActualLength)
+    {
+        ((Vtbl*)lpVtbl)->GetLocation_5((IWICMetadataQueryWriter*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), cchMaxLength, wzNamespace, pcchActualLength).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static HRESULT GetLocation(IWICMetadataQueryWriter* pThis, uint cchMaxLength, PWSTR wzNamespace, uint* pcchActualLength)
     {
@@ -96,6 +111,11 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         {
             GetMetadataByName(wzNameLocal, pvarValueLocal);
         }
+    }
+
+    internal void GetMetadataByName(PCWSTR wzName, PROPVARIANT* pvarValue)
+    {
+        ((Vtbl*)lpVtbl)->GetMetadataByName_6((IWICMetadataQueryWriter*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), wzName, pvarValue).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -144,6 +164,11 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         }
     }
 
+    internal void SetMetadataByName(PCWSTR wzName, PROPVARIANT* pvarValue)
+    {
+        ((Vtbl*)lpVtbl)->SetMetadataByName_8((IWICMetadataQueryWriter*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), wzName, pvarValue).ThrowOnFailure();
+    }
+
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     private static HRESULT SetMetadataByName(IWICMetadataQueryWriter* pThis, PCWSTR wzName, PROPVARIANT* pvarValue)
     {
@@ -169,6 +194,11 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         {
             RemoveMetadataByName(wzNameLocal);
         }
+    }
+
+    internal void RemoveMetadataByName(PCWSTR wzName)
+    {
+        ((Vtbl*)lpVtbl)->RemoveMetadataByName_9((IWICMetadataQueryWriter*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), wzName).ThrowOnFailure();
     }
 
     [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -200,6 +230,8 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
     }
 
     internal static readonly Guid IID_Guid = new Guid(0xA721791A, 0x0DEF, 0x4D06, 0xBD, 0x91, 0x21, 0x18, 0xBF, 0x1D, 0xB1, 0x0B);
+
+    static ref readonly Guid IComIID.Guid => ref IID_Guid;
 
     [ComImport]
     [Guid("A721791A-0DEF-4D06-BD91-2118BF1DB10B")]
@@ -249,5 +281,15 @@ internal unsafe partial struct IWICMetadataQueryWriter : IVTable<IWICMetadataQue
         internal delegate* unmanaged[Stdcall]<IWICMetadataQueryWriter*, PCWSTR, PROPVARIANT*, HRESULT> SetMetadataByName_8;
         /// <include file='IWICMetadataQueryWriter.xml' path='doc/member[@name="IWICMetadataQueryWriter.RemoveMetadataByName(Windows.Win32.Foundation.PCWSTR)"]/*' />
         internal delegate* unmanaged[Stdcall]<IWICMetadataQueryWriter*, PCWSTR, HRESULT> RemoveMetadataByName_9;
+    }
+
+    static void IVTable<IWICMetadataQueryWriter, IWICMetadataQueryWriter.Vtbl>.PopulateVTable(IWICMetadataQueryWriter.Vtbl* vtable)
+    {
+        vtable->GetContainerFormat_4 = &GetContainerFormat;
+        vtable->GetLocation_5 = &GetLocation;
+        vtable->GetMetadataByName_6 = &GetMetadataByName;
+        vtable->GetEnumerator_7 = &GetEnumerator;
+        vtable->SetMetadataByName_8 = &SetMetadataByName;
+        vtable->RemoveMetadataByName_9 = &RemoveMetadataByName;
     }
 }

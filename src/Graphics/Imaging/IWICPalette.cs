@@ -13,6 +13,8 @@ namespace Windows.Win32.Graphics.Imaging
     {
         internal static readonly Guid IID_Guid = new Guid(0x00000040, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
 
+        static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
         private void** lpVtbl;
 
         internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
@@ -22,6 +24,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 return QueryInterface(riidLocal, ppvObjectLocal);
             }
+        }
+
+        internal unsafe HRESULT QueryInterface(Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICPalette*)Unsafe.AsPointer(ref this), riid, ppvObject);
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -64,6 +71,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 InitializeCustom(pColorsLocal, (uint)pColors.Length);
             }
+        }
+
+        internal unsafe void InitializeCustom(uint* pColors, uint cCount)
+        {
+            ((Vtbl*)lpVtbl)->InitializeCustom_5((IWICPalette*)Unsafe.AsPointer(ref this), pColors, cCount).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -125,6 +137,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal unsafe void GetType(WICBitmapPaletteType* pePaletteType)
+        {
+            ((Vtbl*)lpVtbl)->GetType_8((IWICPalette*)Unsafe.AsPointer(ref this), pePaletteType).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private unsafe static HRESULT GetColorCount(IWICPalette* pThis, uint* pcCount)
         {
@@ -148,6 +165,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 GetColorCount(pcCountLocal);
             }
+        }
+
+        internal unsafe void GetColorCount(uint* pcCount)
+        {
+            ((Vtbl*)lpVtbl)->GetColorCount_9((IWICPalette*)Unsafe.AsPointer(ref this), pcCount).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -176,6 +198,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal unsafe void GetColors(uint cCount, uint* pColors, uint* pcActualColors)
+        {
+            ((Vtbl*)lpVtbl)->GetColors_10((IWICPalette*)Unsafe.AsPointer(ref this), cCount, pColors, pcActualColors).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private unsafe static HRESULT IsBlackWhite(IWICPalette* pThis, BOOL* pfIsBlackWhite)
         {
@@ -199,6 +226,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 IsBlackWhite(pfIsBlackWhiteLocal);
             }
+        }
+
+        internal unsafe void IsBlackWhite(BOOL* pfIsBlackWhite)
+        {
+            ((Vtbl*)lpVtbl)->IsBlackWhite_11((IWICPalette*)Unsafe.AsPointer(ref this), pfIsBlackWhite).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
@@ -226,6 +258,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal unsafe void IsGrayscale(BOOL* pfIsGrayscale)
+        {
+            ((Vtbl*)lpVtbl)->IsGrayscale_12((IWICPalette*)Unsafe.AsPointer(ref this), pfIsGrayscale).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = [typeof(CallConvStdcall)])]
         private unsafe static HRESULT HasAlpha(IWICPalette* pThis, BOOL* pfHasAlpha)
         {
@@ -249,6 +286,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 HasAlpha(pfHasAlphaLocal);
             }
+        }
+
+        internal unsafe void HasAlpha(BOOL* pfHasAlpha)
+        {
+            ((Vtbl*)lpVtbl)->HasAlpha_13((IWICPalette*)Unsafe.AsPointer(ref this), pfHasAlpha).ThrowOnFailure();
         }
 
         internal unsafe HRESULT QueryInterface<T>(out T* ppv)
@@ -316,6 +358,20 @@ namespace Windows.Win32.Graphics.Imaging
             internal unsafe delegate* unmanaged[Stdcall]<IWICPalette*, BOOL*, HRESULT> IsBlackWhite_11;
             internal unsafe delegate* unmanaged[Stdcall]<IWICPalette*, BOOL*, HRESULT> IsGrayscale_12;
             internal unsafe delegate* unmanaged[Stdcall]<IWICPalette*, BOOL*, HRESULT> HasAlpha_13;
+        }
+
+        static void IVTable<IWICPalette, IWICPalette.Vtbl>.PopulateVTable(IWICPalette.Vtbl* vtable)
+        {
+            vtable->InitializePredefined_4 = &InitializePredefined;
+            vtable->InitializeCustom_5 = &InitializeCustom;
+            vtable->InitializeFromBitmap_6 = &InitializeFromBitmap;
+            vtable->InitializeFromPalette_7 = &InitializeFromPalette;
+            vtable->GetType_8 = &GetType;
+            vtable->GetColorCount_9 = &GetColorCount;
+            vtable->GetColors_10 = &GetColors;
+            vtable->IsBlackWhite_11 = &IsBlackWhite;
+            vtable->IsGrayscale_12 = &IsGrayscale;
+            vtable->HasAlpha_13 = &HasAlpha;
         }
     }
 }

@@ -18,6 +18,61 @@ internal partial struct IMF2DBuffer2 : IVTable<IMF2DBuffer2, IMF2DBuffer2.Vtbl>,
     /// </summary>
     private unsafe void** lpVtbl;
 
+    static ref readonly global::System.Guid global::Windows.Win32.IComIID.Guid => ref IID_Guid;
+
+    internal unsafe global::Windows.Win32.Foundation.HRESULT QueryInterface(global::System.Guid* riid, void** ppvObject)
+    {
+        return ((Vtbl*)lpVtbl)->QueryInterface_1((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), riid, ppvObject);
+    }
+
+    internal unsafe void Lock2D(byte** ppbScanline0, int* plPitch)
+    {
+        ((Vtbl*)lpVtbl)->Lock2D_4((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), ppbScanline0, plPitch).ThrowOnFailure();
+    }
+
+    internal unsafe void GetScanline0AndPitch(byte** pbScanline0, int* plPitch)
+    {
+        ((Vtbl*)lpVtbl)->GetScanline0AndPitch_6((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pbScanline0, plPitch).ThrowOnFailure();
+    }
+
+    internal unsafe void IsContiguousFormat(global::Windows.Win32.Foundation.BOOL* pfIsContiguous)
+    {
+        ((Vtbl*)lpVtbl)->IsContiguousFormat_7((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pfIsContiguous).ThrowOnFailure();
+    }
+
+    internal unsafe void GetContiguousLength(uint* pcbLength)
+    {
+        ((Vtbl*)lpVtbl)->GetContiguousLength_8((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pcbLength).ThrowOnFailure();
+    }
+
+    internal unsafe void ContiguousCopyTo(byte* pbDestBuffer, uint cbDestBuffer)
+    {
+        ((Vtbl*)lpVtbl)->ContiguousCopyTo_9((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pbDestBuffer, cbDestBuffer).ThrowOnFailure();
+    }
+
+    internal unsafe void ContiguousCopyFrom(byte* pbSrcBuffer, uint cbSrcBuffer)
+    {
+        ((Vtbl*)lpVtbl)->ContiguousCopyFrom_10((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), pbSrcBuffer, cbSrcBuffer).ThrowOnFailure();
+    }
+
+    internal unsafe void Lock2DSize(global::Windows.Win32.Media.MediaFoundation.MF2DBuffer_LockFlags lockFlags, byte** ppbScanline0, int* plPitch, byte** ppbBufferStart, uint* pcbBufferLength)
+    {
+        ((Vtbl*)lpVtbl)->Lock2DSize_11((IMF2DBuffer2*)global::System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), lockFlags, ppbScanline0, plPitch, ppbBufferStart, pcbBufferLength).ThrowOnFailure();
+    }
+
+    static unsafe void IVTable<IMF2DBuffer2, IMF2DBuffer2.Vtbl>.PopulateVTable(IMF2DBuffer2.Vtbl* vtable)
+    {
+        vtable->Lock2D_4 = &Lock2D;
+        vtable->Unlock2D_5 = &Unlock2D;
+        vtable->GetScanline0AndPitch_6 = &GetScanline0AndPitch;
+        vtable->IsContiguousFormat_7 = &IsContiguousFormat;
+        vtable->GetContiguousLength_8 = &GetContiguousLength;
+        vtable->ContiguousCopyTo_9 = &ContiguousCopyTo;
+        vtable->ContiguousCopyFrom_10 = &ContiguousCopyFrom;
+        vtable->Lock2DSize_11 = &Lock2DSize;
+        vtable->Copy2DTo_12 = &Copy2DTo;
+    }
+
     /// <summary>
     /// Pins both arguments so the pointer overload can be called without copying the GUID.
     /// </summary>

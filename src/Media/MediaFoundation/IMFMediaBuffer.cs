@@ -17,6 +17,17 @@ namespace Windows.Win32.Media.MediaFoundation
 
         internal static readonly Guid IID_Guid = new Guid(0x045FA593, 0x8799, 0x42B8, 0xBC, 0x8D, 0x89, 0x68, 0xC6, 0x45, 0x35, 0x07);
 
+        static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
+        static void IVTable<IMFMediaBuffer, Vtbl>.PopulateVTable(Vtbl* vtable)
+        {
+            vtable->Lock_4 = &Lock;
+            vtable->Unlock_5 = &Unlock;
+            vtable->GetCurrentLength_6 = &GetCurrentLength;
+            vtable->SetCurrentLength_7 = &SetCurrentLength;
+            vtable->GetMaxLength_8 = &GetMaxLength;
+        }
+
         [ComImport, Guid("045FA593-8799-42B8-BC8D-8968C6453507")]
         [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
         [SupportedOSPlatform("windows6.0.6000")]
@@ -151,6 +162,21 @@ namespace Windows.Win32.Media.MediaFoundation
 
     internal unsafe partial struct IMFMediaBuffer  // methods
     {
+        internal void Lock(byte** ppbBuffer, [Optional] uint* pcbMaxLength, [Optional] uint* pcbCurrentLength)
+        {
+            ((Vtbl*)lpVtbl)->Lock_4((IMFMediaBuffer*)Unsafe.AsPointer(ref this), ppbBuffer, pcbMaxLength, pcbCurrentLength).ThrowOnFailure();
+        }
+
+        internal void GetCurrentLength(uint* pcbCurrentLength)
+        {
+            ((Vtbl*)lpVtbl)->GetCurrentLength_6((IMFMediaBuffer*)Unsafe.AsPointer(ref this), pcbCurrentLength).ThrowOnFailure();
+        }
+
+        internal void GetMaxLength(uint* pcbMaxLength)
+        {
+            ((Vtbl*)lpVtbl)->GetMaxLength_8((IMFMediaBuffer*)Unsafe.AsPointer(ref this), pcbMaxLength).ThrowOnFailure();
+        }
+
         /// <inheritdoc cref="Lock(byte**, uint*, uint*)" />
         internal void Lock(out byte* ppbBuffer, uint* pcbMaxLength, uint* pcbCurrentLength)
         {
@@ -181,6 +207,11 @@ namespace Windows.Win32.Media.MediaFoundation
 
     internal unsafe partial struct IMFMediaBuffer  // IUnknown
     {
+        internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IMFMediaBuffer*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
         /// <inheritdoc cref="IVTable{TSelf, TVtbl}.QueryInterface(Guid*, void**)" />
         /// <remarks>
         /// <para><see href="https://learn.microsoft.com/windows/win32/api/unknwn/nf-unknwn-iunknown-queryinterface">Learn more about this API from docs.microsoft.com</see>.</para>

@@ -258,6 +258,52 @@ namespace Windows.Win32.Media.MediaFoundation
 
         internal static readonly Guid IID_Guid = new Guid(0x70ae66f2, 0xc809, 0x4e4f, 0x89, 0x15, 0xbd, 0xcb, 0x40, 0x6b, 0x79, 0x93);
 
+        static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
+        internal unsafe HRESULT QueryInterface(Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IMFSourceReader*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
+        internal unsafe void GetStreamSelection(uint dwStreamIndex, BOOL* pfSelected)
+        {
+            ((Vtbl*)lpVtbl)->GetStreamSelection_4((IMFSourceReader*)Unsafe.AsPointer(ref this), dwStreamIndex, pfSelected).ThrowOnFailure();
+        }
+
+        internal unsafe void SetCurrentMediaType(uint dwStreamIndex, [Optional] uint* pdwReserved, IMFMediaType* pMediaType)
+        {
+            ((Vtbl*)lpVtbl)->SetCurrentMediaType_8((IMFSourceReader*)Unsafe.AsPointer(ref this), dwStreamIndex, pdwReserved, pMediaType).ThrowOnFailure();
+        }
+
+        internal unsafe void SetCurrentPosition(Guid* guidTimeFormat, PROPVARIANT* varPosition)
+        {
+            ((Vtbl*)lpVtbl)->SetCurrentPosition_9((IMFSourceReader*)Unsafe.AsPointer(ref this), guidTimeFormat, varPosition).ThrowOnFailure();
+        }
+
+        internal unsafe void GetServiceForStream(uint dwStreamIndex, Guid* guidService, Guid* riid, void** ppvObject)
+        {
+            ((Vtbl*)lpVtbl)->GetServiceForStream_12((IMFSourceReader*)Unsafe.AsPointer(ref this), dwStreamIndex, guidService, riid, ppvObject).ThrowOnFailure();
+        }
+
+        internal unsafe void GetPresentationAttribute(uint dwStreamIndex, Guid* guidAttribute, PROPVARIANT* pvarAttribute)
+        {
+            ((Vtbl*)lpVtbl)->GetPresentationAttribute_13((IMFSourceReader*)Unsafe.AsPointer(ref this), dwStreamIndex, guidAttribute, pvarAttribute).ThrowOnFailure();
+        }
+
+        static void IVTable<IMFSourceReader, Vtbl>.PopulateVTable(Vtbl* vtable)
+        {
+            vtable->GetStreamSelection_4 = &GetStreamSelection;
+            vtable->SetStreamSelection_5 = &SetStreamSelection;
+            vtable->GetNativeMediaType_6 = &GetNativeMediaType;
+            vtable->GetCurrentMediaType_7 = &GetCurrentMediaType;
+            vtable->SetCurrentMediaType_8 = &SetCurrentMediaType;
+            vtable->SetCurrentPosition_9 = &SetCurrentPosition;
+            vtable->ReadSample_10 = &ReadSample;
+            vtable->Flush_11 = &Flush;
+            vtable->GetServiceForStream_12 = &GetServiceForStream;
+            vtable->GetPresentationAttribute_13 = &GetPresentationAttribute;
+        }
+
         [ComImport]
         [Guid("70AE66F2-C809-4E4F-8915-BDCB406B7993")]
         [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

@@ -92,6 +92,20 @@ namespace Windows.Win32.Media.MediaFoundation
 
         internal static readonly Guid IID_Guid = new Guid(0xdeec8d99, 0xfa1d, 0x4d82, 0x84, 0xc2, 0x2c, 0x89, 0x69, 0x94, 0x48, 0x67);
 
+        static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
+        internal unsafe HRESULT QueryInterface(Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IMFSourceReaderCallback*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
+        static void IVTable<IMFSourceReaderCallback, Vtbl>.PopulateVTable(Vtbl* vtable)
+        {
+            vtable->OnReadSample_4 = &OnReadSample;
+            vtable->OnFlush_5 = &OnFlush;
+            vtable->OnEvent_6 = &OnEvent;
+        }
+
         [ComImport]
         [Guid("DEEC8D99-FA1D-4D82-84C2-2C8969944867")]
         [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

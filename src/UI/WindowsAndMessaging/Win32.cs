@@ -81,6 +81,8 @@ namespace Windows.Win32.Graphics.Imaging
 
         internal static readonly Guid IID_Guid = new Guid(0x00000121, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
 
+        static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
         [Guid("00000121-A8F2-4877-BA0A-FD2B6645FB94")]
         [ComImport]
         [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -137,6 +139,18 @@ namespace Windows.Win32.Graphics.Imaging
             internal delegate* unmanaged[Stdcall]<IWICBitmap*, double, double, HRESULT> SetResolution_11;
         }
 
+        static void IVTable<IWICBitmap, IWICBitmap.Vtbl>.PopulateVTable(IWICBitmap.Vtbl* vtable)
+        {
+            vtable->GetSize_4 = &GetSize;
+            vtable->GetPixelFormat_5 = &GetPixelFormat;
+            vtable->GetResolution_6 = &GetResolution;
+            vtable->CopyPalette_7 = &CopyPalette;
+            vtable->CopyPixels_8 = &CopyPixels;
+            vtable->Lock_9 = &Lock;
+            vtable->SetPalette_10 = &SetPalette;
+            vtable->SetResolution_11 = &SetResolution;
+        }
+
         /// <inheritdoc cref="IUnknown.QueryInterface(Guid*, void**)" />
         internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
         {
@@ -147,6 +161,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICBitmap*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
         /// <inheritdoc cref="IWICBitmapSource.GetSize" />
         internal void GetSize(out uint puiWidth, out uint puiHeight)
         {
@@ -155,6 +174,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 GetSize(puiWidthLocal, puiHeightLocal);
             }
+        }
+
+        internal void GetSize(uint* puiWidth, uint* puiHeight)
+        {
+            ((Vtbl*)lpVtbl)->GetSize_4((IWICBitmap*)Unsafe.AsPointer(ref this), puiWidth, puiHeight).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -185,6 +209,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void GetPixelFormat(Guid* pPixelFormat)
+        {
+            ((Vtbl*)lpVtbl)->GetPixelFormat_5((IWICBitmap*)Unsafe.AsPointer(ref this), pPixelFormat).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT GetPixelFormat(IWICBitmap* pThis, Guid* pPixelFormat)
         {
@@ -212,6 +241,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 GetResolution(pDpiXLocal, pDpiYLocal);
             }
+        }
+
+        internal void GetResolution(double* pDpiX, double* pDpiY)
+        {
+            ((Vtbl*)lpVtbl)->GetResolution_6((IWICBitmap*)Unsafe.AsPointer(ref this), pDpiX, pDpiY).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -262,6 +296,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void CopyPixels(WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
+        {
+            ((Vtbl*)lpVtbl)->CopyPixels_8((IWICBitmap*)Unsafe.AsPointer(ref this), prc, cbStride, cbBufferSize, pbBuffer).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT CopyPixels(IWICBitmap* pThis, WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
         {
@@ -288,6 +327,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 Lock(prcLockLocal, flags, ppILock);
             }
+        }
+
+        internal void Lock(WICRect* prcLock, uint flags, IWICBitmapLock** ppILock)
+        {
+            ((Vtbl*)lpVtbl)->Lock_9((IWICBitmap*)Unsafe.AsPointer(ref this), prcLock, flags, ppILock).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -379,6 +423,8 @@ namespace Windows.Win32.Graphics.Imaging
 
         internal static readonly Guid IID_Guid = new Guid(0xE4FBCF03, 0x223D, 0x4E81, 0x93, 0x33, 0xD6, 0x35, 0x55, 0x6D, 0xD1, 0xB5);
 
+        static ref readonly Guid IComIID.Guid => ref IID_Guid;
+
         [Guid("E4FBCF03-223D-4E81-9333-D635556DD1B5")]
         [ComImport]
         [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -425,6 +471,16 @@ namespace Windows.Win32.Graphics.Imaging
             internal delegate* unmanaged[Stdcall]<IWICBitmapClipper*, IWICBitmapSource*, WICRect*, HRESULT> Initialize_9;
         }
 
+        static void IVTable<IWICBitmapClipper, IWICBitmapClipper.Vtbl>.PopulateVTable(IWICBitmapClipper.Vtbl* vtable)
+        {
+            vtable->GetSize_4 = &GetSize;
+            vtable->GetPixelFormat_5 = &GetPixelFormat;
+            vtable->GetResolution_6 = &GetResolution;
+            vtable->CopyPalette_7 = &CopyPalette;
+            vtable->CopyPixels_8 = &CopyPixels;
+            vtable->Initialize_9 = &Initialize;
+        }
+
         /// <inheritdoc cref="IUnknown.QueryInterface(Guid*, void**)" />
         internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
         {
@@ -435,6 +491,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal HRESULT QueryInterface(Guid* riid, void** ppvObject)
+        {
+            return ((Vtbl*)lpVtbl)->QueryInterface_1((IWICBitmapClipper*)Unsafe.AsPointer(ref this), riid, ppvObject);
+        }
+
         /// <inheritdoc cref="IWICBitmapSource.GetSize" />
         internal void GetSize(out uint puiWidth, out uint puiHeight)
         {
@@ -443,6 +504,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 GetSize(puiWidthLocal, puiHeightLocal);
             }
+        }
+
+        internal void GetSize(uint* puiWidth, uint* puiHeight)
+        {
+            ((Vtbl*)lpVtbl)->GetSize_4((IWICBitmapClipper*)Unsafe.AsPointer(ref this), puiWidth, puiHeight).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -473,6 +539,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void GetPixelFormat(Guid* pPixelFormat)
+        {
+            ((Vtbl*)lpVtbl)->GetPixelFormat_5((IWICBitmapClipper*)Unsafe.AsPointer(ref this), pPixelFormat).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT GetPixelFormat(IWICBitmapClipper* pThis, Guid* pPixelFormat)
         {
@@ -500,6 +571,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 GetResolution(pDpiXLocal, pDpiYLocal);
             }
+        }
+
+        internal void GetResolution(double* pDpiX, double* pDpiY)
+        {
+            ((Vtbl*)lpVtbl)->GetResolution_6((IWICBitmapClipper*)Unsafe.AsPointer(ref this), pDpiX, pDpiY).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
@@ -550,6 +626,11 @@ namespace Windows.Win32.Graphics.Imaging
             }
         }
 
+        internal void CopyPixels(WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
+        {
+            ((Vtbl*)lpVtbl)->CopyPixels_8((IWICBitmapClipper*)Unsafe.AsPointer(ref this), prc, cbStride, cbBufferSize, pbBuffer).ThrowOnFailure();
+        }
+
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static HRESULT CopyPixels(IWICBitmapClipper* pThis, WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
         {
@@ -576,6 +657,11 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 Initialize(pISource, prcLocal);
             }
+        }
+
+        internal void Initialize(IWICBitmapSource* pISource, WICRect* prc)
+        {
+            ((Vtbl*)lpVtbl)->Initialize_9((IWICBitmapClipper*)Unsafe.AsPointer(ref this), pISource, prc).ThrowOnFailure();
         }
 
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]

@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+using Windows.Win32.Foundation;
+
+namespace Windows.Win32.Graphics.Imaging;
+
+/// <summary>Resizes a bitmap source with a chosen interpolation mode.</summary>
+[Guid("00000302-A8F2-4877-BA0A-FD2B6645FB94")]
+[SupportedOSPlatform("windows5.1.2600")]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.183+73e6125f79.RR")]
+internal unsafe partial struct IWICBitmapScaler
+{
+    private void** lpVtbl;
+
+    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x00000302, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
+
+    /// <summary>
+    /// Base IWICBitmapSource (slots 3-7, redeclared with new), then Initialize (8).
+    /// Every method of the native interface is declared here in vtable order, because a ComImport
+    /// interface dispatches by slot: a missing method would shift every later one.
+    /// </summary>
+    [ComImport]
+    [Guid("00000302-A8F2-4877-BA0A-FD2B6645FB94")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [SupportedOSPlatform("windows5.1.2600")]
+    internal interface Interface : IWICBitmapSource.Interface
+    {
+        [PreserveSig]
+        new unsafe HRESULT GetSize(uint* puiWidth, uint* puiHeight);
+
+        [PreserveSig]
+        new unsafe HRESULT GetPixelFormat(global::System.Guid* pPixelFormat);
+
+        [PreserveSig]
+        new unsafe HRESULT GetResolution(double* pDpiX, double* pDpiY);
+
+        [PreserveSig]
+        new unsafe HRESULT CopyPalette(IWICPalette* pIPalette);
+
+        [PreserveSig]
+        new unsafe HRESULT CopyPixels(WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer);
+
+        [PreserveSig]
+        unsafe HRESULT Initialize(IWICBitmapSource* pISource, uint uiWidth, uint uiHeight, WICBitmapInterpolationMode mode);
+    }
+}

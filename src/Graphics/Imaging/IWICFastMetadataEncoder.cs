@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using System.Runtime.Versioning;
+
+namespace Windows.Win32.Graphics.Imaging;
+
+/// <summary>Updates metadata in place without re-encoding. Used here only through pointers, so no Interface is declared.</summary>
+[Guid("B84E2C09-78C9-4AC4-8BD3-524AE1663A2F")]
+[SupportedOSPlatform("windows5.1.2600")]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.183+73e6125f79.RR")]
+internal unsafe partial struct IWICFastMetadataEncoder
+{
+    private void** lpVtbl;
+
+    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0xB84E2C09, 0x78C9, 0x4AC4, 0x8B, 0xD3, 0x52, 0x4A, 0xE1, 0x66, 0x3A, 0x2F);
+}
