@@ -25,8 +25,9 @@ namespace Stubs
 
         public HRESULT Lock(WICRect* prcLock, uint flags, IWICBitmapLock** ppILock)
         {
-            *ppILock = Com.Wrap<IWICBitmapLock>(new BitmapLock(this, Bounds(prcLock)));
-            return HRESULT.S_OK;
+            HRESULT hr = Bounds(prcLock, out WICRect rect);
+            *ppILock = hr.Succeeded ? Com.Wrap<IWICBitmapLock>(new BitmapLock(this, rect)) : null;
+            return hr;
         }
 
         public HRESULT SetPalette(IWICPalette* pIPalette) => throw new NotImplementedException();

@@ -71,13 +71,26 @@ namespace Stubs
 
         internal static BitmapSource Read(IWICBitmapSource* source) => Read(Com.Unwrap<IWICBitmapSource, IWICBitmapSource.Interface>(source));
 
-        /// <summary>Where a rectangle starts in the pixels; a null one means the whole bitmap.</summary>
-        internal WICRect Bounds(WICRect* prc)
+        /// <summary>Runs a member's work and answers as a COM object does: S_OK, or the HRESULT of what failed.</summary>
+        internal static HRESULT Answer(Action work)
         {
-            WICRect rect = prc is null ? new WICRect { Width = (int)Width, Height = (int)Height } : *prc;
-            if (rect.X < 0 || rect.Y < 0 || rect.Width < 0 || rect.Height < 0 || rect.X + rect.Width > Width || rect.Y + rect.Height > Height)
-                throw new ArgumentException("The rectangle is outside the bitmap.") { HResult = E_INVALIDARG };
-            return rect;
+            try
+            {
+                work();
+                return HRESULT.S_OK;
+            }
+            catch (Exception e)
+            {
+                return e.HResult;
+            }
+        }
+
+        /// <summary>The rectangle (a null one means the whole bitmap); E_INVALIDARG when it is not inside the bitmap.</summary>
+        internal HRESULT Bounds(WICRect* prc, out WICRect rect)
+        {
+            rect = prc is null ? new WICRect { Width = (int)Width, Height = (int)Height } : *prc;
+            bool inside = rect.X >= 0 && rect.Y >= 0 && rect.Width >= 0 && rect.Height >= 0 && (long)rect.X + rect.Width <= Width && (long)rect.Y + rect.Height <= Height;
+            return inside ? HRESULT.S_OK : E_INVALIDARG;
         }
 
         public HRESULT GetSize(uint* puiWidth, uint* puiHeight)
@@ -104,7 +117,9 @@ namespace Stubs
 
         public HRESULT CopyPixels(WICRect* prc, uint cbStride, uint cbBufferSize, byte* pbBuffer)
         {
-            WICRect rect = Bounds(prc);
+            HRESULT hr = Bounds(prc, out WICRect rect);
+            if (hr.Failed)
+                return hr;
             int row = rect.Width * BytesPerPixel;
             if (rect.Height == 0 || row == 0)
                 return HRESULT.S_OK;
