@@ -23,19 +23,6 @@ namespace Stubs
         /// <summary>Values are uint, ulong, double, Guid, string or byte[], in the order they were first set.</summary>
         private readonly OrderedDictionary<Guid, object> items = new();
 
-        /// <summary>Serves obj as a COM object and queries it for riid: E_NOINTERFACE when there is no object or it lacks riid.</summary>
-        internal static HRESULT Serve(object? obj, Guid* riid, void** ppv)
-        {
-            *ppv = null;
-            if (obj is null)
-                return HRESULT.E_NOINTERFACE;
-            nint unknown = ComInterfaceWrappers.Instance.GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.None);
-            HRESULT hr = Marshal.QueryInterface(unknown, in *riid, out nint result);
-            Marshal.Release(unknown);
-            *ppv = (void*)result;
-            return hr;
-        }
-
         private HRESULT Find<T>(Guid* key, out T value)
         {
             value = default!;
@@ -225,7 +212,7 @@ namespace Stubs
 
         public HRESULT CopyAllItems(IMFAttributes* pDest) => throw new NotImplementedException();
 
-        public HRESULT ActivateObject(Guid* riid, void** ppv) => Serve(target, riid, ppv);
+        public HRESULT ActivateObject(Guid* riid, void** ppv) => Com.Query(target, riid, ppv);
 
         public HRESULT ShutdownObject() => throw new NotImplementedException();
 

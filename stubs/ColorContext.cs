@@ -16,13 +16,6 @@ namespace Stubs
         private uint exifColorSpace;
         private WICColorContextType type = WICColorContextType.WICColorContextUninitialized;
 
-        /// <summary>
-        /// This context as the IWICColorContext* that a colour transform takes. The library has no
-        /// entry points for IWICColorContext, so the pointer is the CCW's IUnknown: a stand-in takes
-        /// the context back from it with <see cref="Com.Unwrap{T, TInterface}"/>, nothing calls through it.
-        /// </summary>
-        internal IWICColorContext* Pointer => (IWICColorContext*)ComInterfaceWrappers.Instance.GetOrCreateComInterfaceForObject(this, CreateComInterfaceFlags.None);
-
         /// <summary>A file that cannot be read answers the HRESULT of the failure (e.g. 0x80070002, file not found).</summary>
         public HRESULT InitializeFromFilename(PCWSTR wzFilename) =>
             wzFilename.Value is null ? BitmapSource.E_INVALIDARG : BitmapSource.Answer(() => Keep(File.ReadAllBytes(wzFilename.ToString()!)));

@@ -133,7 +133,7 @@ namespace Stubs
 
         public HRESULT Copy2DTo(IMF2DBuffer2* pDestBuffer) => throw new NotImplementedException();
 
-        public HRESULT GetResource(Guid* riid, void** ppvObject) => Activate.Serve(Resource, riid, ppvObject);
+        public HRESULT GetResource(Guid* riid, void** ppvObject) => Com.Query(Resource, riid, ppvObject);
 
         public HRESULT GetSubresourceIndex(uint* puSubresource)
         {

@@ -22,13 +22,6 @@ namespace Stubs
         /// <summary>The GDI handles and options each bitmap was made from (bitmap and palette, or icon and zero).</summary>
         internal Dictionary<Bitmap, (nint Handle, nint Palette, WICBitmapAlphaChannelOption Options)> HandlesOf { get; } = [];
 
-        /// <summary>
-        /// Serves obj as a COM object of an interface that has no entry points in the library (a
-        /// decoder, an encoder, a colour context): the pointer is its IUnknown, read back with Com.Unwrap.
-        /// </summary>
-        internal static T* Serve<T>(object obj)
-            where T : unmanaged => (T*)ComInterfaceWrappers.Instance.GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.None);
-
         /// <summary>Installs a component: CreateComponentInfo then finds it by its CLSID.</summary>
         internal void Register(IWICComponentInfo.Interface info)
         {
@@ -53,13 +46,13 @@ namespace Stubs
 
         public HRESULT CreateDecoder(Guid* guidContainerFormat, Guid* pguidVendor, IWICBitmapDecoder** ppIDecoder)
         {
-            *ppIDecoder = Serve<IWICBitmapDecoder>(new Decoder(*guidContainerFormat, pguidVendor is null ? default : *pguidVendor));
+            *ppIDecoder = Com.Unknown<IWICBitmapDecoder>(new Decoder(*guidContainerFormat, pguidVendor is null ? default : *pguidVendor));
             return HRESULT.S_OK;
         }
 
         public HRESULT CreateEncoder(Guid* guidContainerFormat, Guid* pguidVendor, IWICBitmapEncoder** ppIEncoder)
         {
-            *ppIEncoder = Serve<IWICBitmapEncoder>(new Encoder(*guidContainerFormat, pguidVendor is null ? default : *pguidVendor));
+            *ppIEncoder = Com.Unknown<IWICBitmapEncoder>(new Encoder(*guidContainerFormat, pguidVendor is null ? default : *pguidVendor));
             return HRESULT.S_OK;
         }
 

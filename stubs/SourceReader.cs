@@ -79,7 +79,7 @@ namespace Stubs
                 return MF_E_INVALIDSTREAMNUMBER;
             if (!Services.TryGetValue((dwStreamIndex, *guidService), out object? service))
                 return MF_E_UNSUPPORTED_SERVICE;
-            return Activate.Serve(service, riid, ppvObject);
+            return Com.Query(service, riid, ppvObject);
         }
 
         public HRESULT GetPresentationAttribute(uint dwStreamIndex, Guid* guidAttribute, PROPVARIANT* pvarAttribute)

@@ -83,7 +83,7 @@ namespace Program.Tests
             byte[] first = [1, 2, 3], second = [4, 5];
             IWICBitmapFrameDecode.Interface frame = new FrameDecode(new Bitmap(2, 1, Bgr, [1, 2, 3, 4, 5, 6]), first, second);
             var contexts = new[] { new ColorContext(), new ColorContext() };
-            IWICColorContext** pointers = stackalloc IWICColorContext*[] { contexts[0].Pointer, contexts[1].Pointer };
+            IWICColorContext** pointers = stackalloc IWICColorContext*[] { Com.Unknown<IWICColorContext>(contexts[0]), Com.Unknown<IWICColorContext>(contexts[1]) };
             var pixels = new byte[3];
 
             Assert.Equal(0, frame.GetSize(out uint width, out uint height).Value);

@@ -59,7 +59,7 @@ namespace Program.Tests
             Assert.Equal(7u, back);
 
             ID3D11ShaderResourceView.Interface view = new DeviceChild();
-            nint unknown = ComInterfaceWrappers.Instance.GetOrCreateComInterfaceForObject(new Palette(), CreateComInterfaceFlags.None);
+            nint unknown = (nint)Com.Unknown<IUnknown>(new Palette());
             Assert.Equal(0, view.SetPrivateDataInterface(Name, (IUnknown*)unknown).Value);
             nint got = 0;
             size = (uint)sizeof(nint);

@@ -86,7 +86,7 @@ namespace Program.Tests
             stand.PresentationAttributes[(Source, duration)] = new PROPVARIANT { vt = VARENUM.VT_UI8, Anonymous = { uhVal = 50_000_000 } };
             stand.Services[(Source, control)] = service;
             IMFSourceReader* reader = Com.Wrap<IMFSourceReader>(stand);
-            var mediaType = (IMFMediaType*)ComInterfaceWrappers.Instance.GetOrCreateComInterfaceForObject(new Activate(), CreateComInterfaceFlags.None);
+            var mediaType = Com.Unknown<IMFMediaType>(new Activate());
 
             reader->GetStreamSelection(0, out BOOL first);
             reader->GetStreamSelection(1, out BOOL second);

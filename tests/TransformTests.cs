@@ -38,7 +38,7 @@ namespace Program.Tests
 
             // A colour transform hands on the pixels of its source, here the clipper.
             IWICColorTransform* transform = Com.Wrap<IWICColorTransform>(new ColorTransform());
-            transform->Initialize((IWICBitmapSource*)clipper, new ColorContext().Pointer, new ColorContext().Pointer, Gray);
+            transform->Initialize((IWICBitmapSource*)clipper, Com.Unknown<IWICColorContext>(new ColorContext()), Com.Unknown<IWICColorContext>(new ColorContext()), Gray);
             transform->GetPixelFormat(out Guid format);
             transform->CopyPixels(new WICRect { Width = 2, Height = 2 }, 2, pixels.AsSpan(0, 4));
             Assert.Equal(Gray, format);
@@ -88,7 +88,7 @@ namespace Program.Tests
             Assert.Equal(WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, converter.Initialize(Source(), Bgra, WICBitmapDitherType.WICBitmapDitherTypeNone, null, 0, WICBitmapPaletteType.WICBitmapPaletteTypeCustom).Value);
 
             IWICColorTransform.Interface transform = new ColorTransform();
-            Assert.Equal(WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, transform.Initialize(Source(), new ColorContext().Pointer, new ColorContext().Pointer, Bgra).Value);
+            Assert.Equal(WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, transform.Initialize(Source(), Com.Unknown<IWICColorContext>(new ColorContext()), Com.Unknown<IWICColorContext>(new ColorContext()), Bgra).Value);
         }
 
         [Fact]

@@ -30,7 +30,5 @@ namespace Windows.Win32.Foundation
             Marshal.ThrowExceptionForHR(this.Value);
             return this;
         }
-
-        public override string ToString() => string.Format(global::System.Globalization.CultureInfo.InvariantCulture, "0x{0:X8}", this.Value);
     }
 }

@@ -11,6 +11,4 @@ namespace Windows.Win32.Graphics.Imaging;
 internal unsafe partial struct IWICBitmapDecoder
 {
     private void** lpVtbl;
-
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x9EDDE9E7, 0x8DEE, 0x47EA, 0x99, 0xDF, 0xE6, 0xFA, 0xF2, 0xED, 0x44, 0xBF);
 }

@@ -15,8 +15,6 @@ internal unsafe partial struct IWICBitmapEncoder
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x00000103, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
-
     /// <summary>
     /// Base IUnknown: Initialize is slot 3, GetMetadataQueryWriter slot 12.
     /// Every method of the native interface is declared here in vtable order, because a ComImport

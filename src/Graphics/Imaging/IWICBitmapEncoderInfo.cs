@@ -13,8 +13,6 @@ internal unsafe partial struct IWICBitmapEncoderInfo
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x94C9B4EE, 0xA09F, 0x4F92, 0x8A, 0x1E, 0x4A, 0x9B, 0xCE, 0x7E, 0x76, 0xFB);
-
     /// <summary>
     /// Base IWICBitmapCodecInfo, itself on IWICComponentInfo: slots 3-10 and 11-22 are redeclared with new, then CreateInstance (23).
     /// Every method of the native interface is declared here in vtable order, because a ComImport

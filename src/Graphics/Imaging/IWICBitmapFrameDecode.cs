@@ -13,8 +13,6 @@ internal unsafe partial struct IWICBitmapFrameDecode
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x3B16811B, 0x6A43, 0x4EC9, 0xA8, 0x13, 0x3D, 0x93, 0x0C, 0x13, 0xB9, 0x40);
-
     /// <summary>
     /// Base IWICBitmapSource (slots 3-7, redeclared with new), then GetMetadataQueryReader (8), GetColorContexts (9) and GetThumbnail (10).
     /// Every method of the native interface is declared here in vtable order, because a ComImport

@@ -13,8 +13,6 @@ internal unsafe partial struct IWICBitmapSource
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x00000120, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
-
     /// <summary>
     /// Base IUnknown: slots 0-2 are QueryInterface, AddRef and Release, so GetSize is slot 3.
     /// Every method of the native interface is declared here in vtable order, because a ComImport

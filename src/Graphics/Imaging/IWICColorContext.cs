@@ -13,8 +13,6 @@ internal unsafe partial struct IWICColorContext
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x3C613A02, 0x34B2, 0x44EA, 0x9A, 0x7C, 0x45, 0xAE, 0xA9, 0xC6, 0xFD, 0x6D);
-
     /// <summary>
     /// Base IUnknown: InitializeFromFilename is slot 3.
     /// Every method of the native interface is declared here in vtable order, because a ComImport

@@ -11,6 +11,4 @@ namespace Windows.Win32.Graphics.Imaging;
 internal unsafe partial struct IWICFastMetadataEncoder
 {
     private void** lpVtbl;
-
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0xB84E2C09, 0x78C9, 0x4AC4, 0x8B, 0xD3, 0x52, 0x4A, 0xE1, 0x66, 0x3A, 0x2F);
 }

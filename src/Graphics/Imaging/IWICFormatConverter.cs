@@ -13,8 +13,6 @@ internal unsafe partial struct IWICFormatConverter
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x00000301, 0xA8F2, 0x4877, 0xBA, 0x0A, 0xFD, 0x2B, 0x66, 0x45, 0xFB, 0x94);
-
     /// <summary>
     /// Base IWICBitmapSource (slots 3-7, redeclared with new), then Initialize (8) and CanConvert (9).
     /// Every method of the native interface is declared here in vtable order, because a ComImport

@@ -14,8 +14,6 @@ internal unsafe partial struct IWICStream
 {
     private void** lpVtbl;
 
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(0x135FF860, 0x22B7, 0x4DDF, 0xB0, 0xF6, 0x21, 0x8F, 0x4F, 0x29, 0x9A, 0x43);
-
     /// <summary>
     /// Base IStream (on ISequentialStream). IStream has no Interface here, so its 11 methods (slots 3-13) are declared directly, then the WIC initializers (14-17). The SEEK_ORIGIN, STGC, LOCKTYPE and STATFLAG parameters are 32-bit values declared as uint, as are dwDesiredAccess and grfStatFlag, which callers pass as uint.
     /// Every method of the native interface is declared here in vtable order, because a ComImport
