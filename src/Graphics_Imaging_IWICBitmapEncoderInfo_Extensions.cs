@@ -121,7 +121,7 @@ namespace Windows.Win32
             }
         }
 
-        internal static HRESULT GetPixelFormats(this IWICBitmapEncoderInfo.Interface @this, ReadOnlySpan<global::System.Guid> pguidPixelFormats, out uint pcActual)
+        internal static HRESULT GetPixelFormats(this IWICBitmapEncoderInfo.Interface @this, Span<global::System.Guid> pguidPixelFormats, out uint pcActual)
         {
             fixed (uint* pcActualLocal = &pcActual)
             fixed (global::System.Guid* pguidPixelFormatsLocal = &pguidPixelFormats.GetPinnableReference())

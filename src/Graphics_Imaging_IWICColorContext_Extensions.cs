@@ -33,7 +33,7 @@ namespace Windows.Win32
             }
         }
 
-        internal static HRESULT GetProfileBytes(this IWICColorContext.Interface @this, ReadOnlySpan<byte> pbBuffer, out uint pcbActual)
+        internal static HRESULT GetProfileBytes(this IWICColorContext.Interface @this, Span<byte> pbBuffer, out uint pcbActual)
         {
             fixed (uint* pcbActualLocal = &pcbActual)
             fixed (byte* pbBufferLocal = &pbBuffer.GetPinnableReference())

@@ -348,7 +348,7 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         }
     }
 
-    internal void GetPixelFormats(global::System.ReadOnlySpan<Guid> pguidPixelFormats, out uint pcActual)
+    internal void GetPixelFormats(global::System.Span<Guid> pguidPixelFormats, out uint pcActual)
     {
         fixed (uint* pcActualLocal = &pcActual)
         fixed (Guid* pguidPixelFormatsLocal = &pguidPixelFormats.GetPinnableReference())
