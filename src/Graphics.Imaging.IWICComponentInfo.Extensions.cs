@@ -12,27 +12,27 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICComponentInfo.GetComponentType(WICComponentType*)" />
 		internal static HRESULT GetComponentType(this Graphics.Imaging.IWICComponentInfo.Interface @this, out WICComponentType pType)
 		{
-			fixed (WICComponentType* pType2 = &pType)
+			fixed (WICComponentType* pTypeLocal = &pType)
 			{
-				return @this.GetComponentType(pType2);
+				return @this.GetComponentType(pTypeLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICComponentInfo.GetCLSID(Guid*)" />
 		internal static HRESULT GetCLSID(this Graphics.Imaging.IWICComponentInfo.Interface @this, out Guid pclsid)
 		{
-			fixed (Guid* pclsid2 = &pclsid)
+			fixed (Guid* pclsidLocal = &pclsid)
 			{
-				return @this.GetCLSID(pclsid2);
+				return @this.GetCLSID(pclsidLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICComponentInfo.GetSigningStatus(uint*)" />
 		internal static HRESULT GetSigningStatus(this Graphics.Imaging.IWICComponentInfo.Interface @this, out uint pStatus)
 		{
-			fixed (uint* pStatus2 = &pStatus)
+			fixed (uint* pStatusLocal = &pStatus)
 			{
-				return @this.GetSigningStatus(pStatus2);
+				return @this.GetSigningStatus(pStatusLocal);
 			}
 		}
 
@@ -44,13 +44,13 @@ namespace Windows.Win32
 				throw new ArgumentException("Required null terminator missing.", "wzAuthor");
 			}
 
-			fixed (uint* pcchActual2 = &pcchActual)
+			fixed (uint* pcchActualLocal = &pcchActual)
 			{
-				fixed (char* wzAuthor2 = &MemoryMarshal.GetReference(wzAuthor))
+				fixed (char* wzAuthorLocal = &MemoryMarshal.GetReference(wzAuthor))
 				{
-					PWSTR wzAuthor3 = (PWSTR)wzAuthor2;
-					HRESULT result = @this.GetAuthor(cchAuthor, wzAuthor3, pcchActual2);
-					wzAuthor = wzAuthor.Slice(0, wzAuthor3.Length);
+					PWSTR wstrwzAuthor = (PWSTR)wzAuthorLocal;
+					HRESULT result = @this.GetAuthor(cchAuthor, wstrwzAuthor, pcchActualLocal);
+					wzAuthor = wzAuthor.Slice(0, wstrwzAuthor.Length);
 					return result;
 				}
 			}
@@ -59,9 +59,9 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICComponentInfo.GetVendorGUID(Guid*)" />
 		internal static HRESULT GetVendorGUID(this Graphics.Imaging.IWICComponentInfo.Interface @this, out Guid pguidVendor)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				return @this.GetVendorGUID(pguidVendor2);
+				return @this.GetVendorGUID(pguidVendorLocal);
 			}
 		}
 
@@ -73,13 +73,13 @@ namespace Windows.Win32
 				throw new ArgumentException("Required null terminator missing.", "wzVersion");
 			}
 
-			fixed (uint* pcchActual2 = &pcchActual)
+			fixed (uint* pcchActualLocal = &pcchActual)
 			{
-				fixed (char* wzVersion2 = &MemoryMarshal.GetReference(wzVersion))
+				fixed (char* wzVersionLocal = &MemoryMarshal.GetReference(wzVersion))
 				{
-					PWSTR wzVersion3 = (PWSTR)wzVersion2;
-					HRESULT result = @this.GetVersion(cchVersion, wzVersion3, pcchActual2);
-					wzVersion = wzVersion.Slice(0, wzVersion3.Length);
+					PWSTR wstrwzVersion = (PWSTR)wzVersionLocal;
+					HRESULT result = @this.GetVersion(cchVersion, wstrwzVersion, pcchActualLocal);
+					wzVersion = wzVersion.Slice(0, wstrwzVersion.Length);
 					return result;
 				}
 			}
@@ -93,13 +93,13 @@ namespace Windows.Win32
 				throw new ArgumentException("Required null terminator missing.", "wzSpecVersion");
 			}
 
-			fixed (uint* pcchActual2 = &pcchActual)
+			fixed (uint* pcchActualLocal = &pcchActual)
 			{
-				fixed (char* wzSpecVersion2 = &MemoryMarshal.GetReference(wzSpecVersion))
+				fixed (char* wzSpecVersionLocal = &MemoryMarshal.GetReference(wzSpecVersion))
 				{
-					PWSTR wzSpecVersion3 = (PWSTR)wzSpecVersion2;
-					HRESULT result = @this.GetSpecVersion(cchSpecVersion, wzSpecVersion3, pcchActual2);
-					wzSpecVersion = wzSpecVersion.Slice(0, wzSpecVersion3.Length);
+					PWSTR wstrwzSpecVersion = (PWSTR)wzSpecVersionLocal;
+					HRESULT result = @this.GetSpecVersion(cchSpecVersion, wstrwzSpecVersion, pcchActualLocal);
+					wzSpecVersion = wzSpecVersion.Slice(0, wstrwzSpecVersion.Length);
 					return result;
 				}
 			}
@@ -113,13 +113,13 @@ namespace Windows.Win32
 				throw new ArgumentException("Required null terminator missing.", "wzFriendlyName");
 			}
 
-			fixed (uint* pcchActual2 = &pcchActual)
+			fixed (uint* pcchActualLocal = &pcchActual)
 			{
-				fixed (char* wzFriendlyName2 = &MemoryMarshal.GetReference(wzFriendlyName))
+				fixed (char* wzFriendlyNameLocal = &MemoryMarshal.GetReference(wzFriendlyName))
 				{
-					PWSTR wzFriendlyName3 = (PWSTR)wzFriendlyName2;
-					HRESULT result = @this.GetFriendlyName(cchFriendlyName, wzFriendlyName3, pcchActual2);
-					wzFriendlyName = wzFriendlyName.Slice(0, wzFriendlyName3.Length);
+					PWSTR wstrwzFriendlyName = (PWSTR)wzFriendlyNameLocal;
+					HRESULT result = @this.GetFriendlyName(cchFriendlyName, wstrwzFriendlyName, pcchActualLocal);
+					wzFriendlyName = wzFriendlyName.Slice(0, wstrwzFriendlyName.Length);
 					return result;
 				}
 			}

@@ -12,11 +12,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICBitmapSource.GetSize(uint*, uint*)" />
 		internal static HRESULT GetSize(this Graphics.Imaging.IWICFormatConverter.Interface @this, out uint puiWidth, out uint puiHeight)
 		{
-			fixed (uint* puiHeight2 = &puiHeight)
+			fixed (uint* puiHeightLocal = &puiHeight)
 			{
-				fixed (uint* puiWidth2 = &puiWidth)
+				fixed (uint* puiWidthLocal = &puiWidth)
 				{
-					return @this.GetSize(puiWidth2, puiHeight2);
+					return @this.GetSize(puiWidthLocal, puiHeightLocal);
 				}
 			}
 		}
@@ -24,20 +24,20 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICBitmapSource.GetPixelFormat(Guid*)" />
 		internal static HRESULT GetPixelFormat(this Graphics.Imaging.IWICFormatConverter.Interface @this, out Guid pPixelFormat)
 		{
-			fixed (Guid* pPixelFormat2 = &pPixelFormat)
+			fixed (Guid* pPixelFormatLocal = &pPixelFormat)
 			{
-				return @this.GetPixelFormat(pPixelFormat2);
+				return @this.GetPixelFormat(pPixelFormatLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICBitmapSource.GetResolution(double*, double*)" />
 		internal static HRESULT GetResolution(this Graphics.Imaging.IWICFormatConverter.Interface @this, out double pDpiX, out double pDpiY)
 		{
-			fixed (double* pDpiY2 = &pDpiY)
+			fixed (double* pDpiYLocal = &pDpiY)
 			{
-				fixed (double* pDpiX2 = &pDpiX)
+				fixed (double* pDpiXLocal = &pDpiX)
 				{
-					return @this.GetResolution(pDpiX2, pDpiY2);
+					return @this.GetResolution(pDpiXLocal, pDpiYLocal);
 				}
 			}
 		}
@@ -45,11 +45,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICBitmapSource.CopyPixels(WICRect*, uint, uint, byte*)" />
 		internal static HRESULT CopyPixels(this Graphics.Imaging.IWICFormatConverter.Interface @this, in WICRect prc, uint cbStride, Span<byte> pbBuffer)
 		{
-			fixed (byte* pbBuffer2 = &MemoryMarshal.GetReference(pbBuffer))
+			fixed (byte* pbBufferLocal = &MemoryMarshal.GetReference(pbBuffer))
 			{
-				fixed (WICRect* prc2 = &prc)
+				fixed (WICRect* prcLocal = &prc)
 				{
-					return @this.CopyPixels(prc2, cbStride, (uint)pbBuffer.Length, pbBuffer2);
+					return @this.CopyPixels(prcLocal, cbStride, (uint)pbBuffer.Length, pbBufferLocal);
 				}
 			}
 		}
@@ -57,22 +57,22 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICFormatConverter.Initialize(IWICBitmapSource, Guid*, WICBitmapDitherType, IWICPalette, double, WICBitmapPaletteType)" />
 		internal static HRESULT Initialize(this Graphics.Imaging.IWICFormatConverter.Interface @this, Graphics.Imaging.IWICBitmapSource* pISource, in Guid dstFormat, WICBitmapDitherType dither, Graphics.Imaging.IWICPalette* pIPalette, double alphaThresholdPercent, WICBitmapPaletteType paletteTranslate)
 		{
-			fixed (Guid* dstFormat2 = &dstFormat)
+			fixed (Guid* dstFormatLocal = &dstFormat)
 			{
-				return @this.Initialize(pISource, dstFormat2, dither, pIPalette, alphaThresholdPercent, paletteTranslate);
+				return @this.Initialize(pISource, dstFormatLocal, dither, pIPalette, alphaThresholdPercent, paletteTranslate);
 			}
 		}
 
 		/// <inheritdoc cref="IWICFormatConverter.CanConvert(Guid*, Guid*, BOOL*)" />
 		internal static HRESULT CanConvert(this Graphics.Imaging.IWICFormatConverter.Interface @this, in Guid srcPixelFormat, in Guid dstPixelFormat, out BOOL pfCanConvert)
 		{
-			fixed (BOOL* pfCanConvert2 = &pfCanConvert)
+			fixed (BOOL* pfCanConvertLocal = &pfCanConvert)
 			{
-				fixed (Guid* dstPixelFormat2 = &dstPixelFormat)
+				fixed (Guid* dstPixelFormatLocal = &dstPixelFormat)
 				{
-					fixed (Guid* srcPixelFormat2 = &srcPixelFormat)
+					fixed (Guid* srcPixelFormatLocal = &srcPixelFormat)
 					{
-						return @this.CanConvert(srcPixelFormat2, dstPixelFormat2, pfCanConvert2);
+						return @this.CanConvert(srcPixelFormatLocal, dstPixelFormatLocal, pfCanConvertLocal);
 					}
 				}
 			}

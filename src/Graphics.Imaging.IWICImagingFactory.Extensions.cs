@@ -15,38 +15,38 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateDecoderFromStream(IStream, Guid*, WICDecodeOptions, IWICBitmapDecoder)" />
 		internal static HRESULT CreateDecoderFromStream(this Graphics.Imaging.IWICImagingFactory.Interface @this, Windows.Win32.System.Com.IStream* pIStream, in Guid pguidVendor, WICDecodeOptions metadataOptions, Graphics.Imaging.IWICBitmapDecoder** ppIDecoder)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				return @this.CreateDecoderFromStream(pIStream, pguidVendor2, metadataOptions, ppIDecoder);
+				return @this.CreateDecoderFromStream(pIStream, pguidVendorLocal, metadataOptions, ppIDecoder);
 			}
 		}
 
 		/// <inheritdoc cref="IWICImagingFactory.CreateDecoderFromFileHandle(UIntPtr, Guid*, WICDecodeOptions, IWICBitmapDecoder)" />
 		internal static HRESULT CreateDecoderFromFileHandle(this Graphics.Imaging.IWICImagingFactory.Interface @this, nuint hFile, in Guid pguidVendor, WICDecodeOptions metadataOptions, Graphics.Imaging.IWICBitmapDecoder** ppIDecoder)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				return @this.CreateDecoderFromFileHandle(hFile, pguidVendor2, metadataOptions, ppIDecoder);
+				return @this.CreateDecoderFromFileHandle(hFile, pguidVendorLocal, metadataOptions, ppIDecoder);
 			}
 		}
 
 		/// <inheritdoc cref="IWICImagingFactory.CreateComponentInfo(Guid*, IWICComponentInfo*)" />
 		internal static HRESULT CreateComponentInfo(this Graphics.Imaging.IWICImagingFactory.Interface @this, in Guid clsidComponent, Graphics.Imaging.IWICComponentInfo** ppIInfo)
 		{
-			fixed (Guid* clsidComponent2 = &clsidComponent)
+			fixed (Guid* clsidComponentLocal = &clsidComponent)
 			{
-				return @this.CreateComponentInfo(clsidComponent2, ppIInfo);
+				return @this.CreateComponentInfo(clsidComponentLocal, ppIInfo);
 			}
 		}
 
 		/// <inheritdoc cref="IWICImagingFactory.CreateDecoder(Guid*, Guid*, IWICBitmapDecoder*)" />
 		internal static HRESULT CreateDecoder(this Graphics.Imaging.IWICImagingFactory.Interface @this, in Guid guidContainerFormat, in Guid pguidVendor, Graphics.Imaging.IWICBitmapDecoder** ppIDecoder)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				fixed (Guid* guidContainerFormat2 = &guidContainerFormat)
+				fixed (Guid* guidContainerFormatLocal = &guidContainerFormat)
 				{
-					return @this.CreateDecoder(guidContainerFormat2, pguidVendor2, ppIDecoder);
+					return @this.CreateDecoder(guidContainerFormatLocal, pguidVendorLocal, ppIDecoder);
 				}
 			}
 		}
@@ -54,11 +54,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateEncoder(Guid*, Guid*, IWICBitmapEncoder*)" />
 		internal static HRESULT CreateEncoder(this Graphics.Imaging.IWICImagingFactory.Interface @this, in Guid guidContainerFormat, in Guid pguidVendor, Graphics.Imaging.IWICBitmapEncoder** ppIEncoder)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				fixed (Guid* guidContainerFormat2 = &guidContainerFormat)
+				fixed (Guid* guidContainerFormatLocal = &guidContainerFormat)
 				{
-					return @this.CreateEncoder(guidContainerFormat2, pguidVendor2, ppIEncoder);
+					return @this.CreateEncoder(guidContainerFormatLocal, pguidVendorLocal, ppIEncoder);
 				}
 			}
 		}
@@ -66,20 +66,20 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateBitmap(uint, uint, Guid*, WICBitmapCreateCacheOption, IWICBitmap*)" />
 		internal static HRESULT CreateBitmap(this Graphics.Imaging.IWICImagingFactory.Interface @this, uint uiWidth, uint uiHeight, in Guid pixelFormat, WICBitmapCreateCacheOption option, Graphics.Imaging.IWICBitmap** ppIBitmap)
 		{
-			fixed (Guid* pixelFormat2 = &pixelFormat)
+			fixed (Guid* pixelFormatLocal = &pixelFormat)
 			{
-				return @this.CreateBitmap(uiWidth, uiHeight, pixelFormat2, option, ppIBitmap);
+				return @this.CreateBitmap(uiWidth, uiHeight, pixelFormatLocal, option, ppIBitmap);
 			}
 		}
 
 		/// <inheritdoc cref="IWICImagingFactory.CreateBitmapFromMemory(uint, uint, Guid*, uint, uint, byte*, IWICBitmap*)" />
 		internal static HRESULT CreateBitmapFromMemory(this Graphics.Imaging.IWICImagingFactory.Interface @this, uint uiWidth, uint uiHeight, in Guid pixelFormat, uint cbStride, ReadOnlySpan<byte> pbBuffer, Graphics.Imaging.IWICBitmap** ppIBitmap)
 		{
-			fixed (byte* pbBuffer2 = &MemoryMarshal.GetReference(pbBuffer))
+			fixed (byte* pbBufferLocal = &MemoryMarshal.GetReference(pbBuffer))
 			{
-				fixed (Guid* pixelFormat2 = &pixelFormat)
+				fixed (Guid* pixelFormatLocal = &pixelFormat)
 				{
-					return @this.CreateBitmapFromMemory(uiWidth, uiHeight, pixelFormat2, cbStride, (uint)pbBuffer.Length, pbBuffer2, ppIBitmap);
+					return @this.CreateBitmapFromMemory(uiWidth, uiHeight, pixelFormatLocal, cbStride, (uint)pbBuffer.Length, pbBufferLocal, ppIBitmap);
 				}
 			}
 		}
@@ -87,42 +87,42 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateBitmapFromHBITMAP(HBITMAP, HPALETTE, WICBitmapAlphaChannelOption, IWICBitmap*)" />
 		internal static HRESULT CreateBitmapFromHBITMAP(this Graphics.Imaging.IWICImagingFactory.Interface @this, SafeHandle hBitmap, SafeHandle hPalette, WICBitmapAlphaChannelOption options, Graphics.Imaging.IWICBitmap** ppIBitmap)
 		{
-			bool success = false;
-			bool success2 = false;
+			bool hBitmapAdded = false;
+			bool hPaletteAdded = false;
 			try
 			{
-				HBITMAP hBitmap2;
+				HBITMAP hBitmapLocal;
 				if (hBitmap != null)
 				{
-					hBitmap.DangerousAddRef(ref success);
-					hBitmap2 = new HBITMAP(hBitmap.DangerousGetHandle());
+					hBitmap.DangerousAddRef(ref hBitmapAdded);
+					hBitmapLocal = new HBITMAP(hBitmap.DangerousGetHandle());
 				}
 				else
 				{
 					throw new ArgumentNullException("hBitmap");
 				}
 
-				HPALETTE hPalette2;
+				HPALETTE hPaletteLocal;
 				if (hPalette != null)
 				{
-					hPalette.DangerousAddRef(ref success2);
-					hPalette2 = new HPALETTE(hPalette.DangerousGetHandle());
+					hPalette.DangerousAddRef(ref hPaletteAdded);
+					hPaletteLocal = new HPALETTE(hPalette.DangerousGetHandle());
 				}
 				else
 				{
 					throw new ArgumentNullException("hPalette");
 				}
 
-				return @this.CreateBitmapFromHBITMAP(hBitmap2, hPalette2, options, ppIBitmap);
+				return @this.CreateBitmapFromHBITMAP(hBitmapLocal, hPaletteLocal, options, ppIBitmap);
 			}
 			finally
 			{
-				if (success)
+				if (hBitmapAdded)
 				{
 					hBitmap.DangerousRelease();
 				}
 
-				if (success2)
+				if (hPaletteAdded)
 				{
 					hPalette.DangerousRelease();
 				}
@@ -132,25 +132,25 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateBitmapFromHICON(HICON, IWICBitmap*)" />
 		internal static HRESULT CreateBitmapFromHICON(this Graphics.Imaging.IWICImagingFactory.Interface @this, SafeHandle hIcon, Graphics.Imaging.IWICBitmap** ppIBitmap)
 		{
-			bool success = false;
+			bool hIconAdded = false;
 			try
 			{
-				HICON hIcon2;
+				HICON hIconLocal;
 				if (hIcon != null)
 				{
-					hIcon.DangerousAddRef(ref success);
-					hIcon2 = new HICON(hIcon.DangerousGetHandle());
+					hIcon.DangerousAddRef(ref hIconAdded);
+					hIconLocal = new HICON(hIcon.DangerousGetHandle());
 				}
 				else
 				{
 					throw new ArgumentNullException("hIcon");
 				}
 
-				return @this.CreateBitmapFromHICON(hIcon2, ppIBitmap);
+				return @this.CreateBitmapFromHICON(hIconLocal, ppIBitmap);
 			}
 			finally
 			{
-				if (success)
+				if (hIconAdded)
 				{
 					hIcon.DangerousRelease();
 				}
@@ -160,11 +160,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateQueryWriter(Guid*, Guid*, IWICMetadataQueryWriter*)" />
 		internal static HRESULT CreateQueryWriter(this Graphics.Imaging.IWICImagingFactory.Interface @this, in Guid guidMetadataFormat, in Guid pguidVendor, Graphics.Imaging.IWICMetadataQueryWriter** ppIQueryWriter)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				fixed (Guid* guidMetadataFormat2 = &guidMetadataFormat)
+				fixed (Guid* guidMetadataFormatLocal = &guidMetadataFormat)
 				{
-					return @this.CreateQueryWriter(guidMetadataFormat2, pguidVendor2, ppIQueryWriter);
+					return @this.CreateQueryWriter(guidMetadataFormatLocal, pguidVendorLocal, ppIQueryWriter);
 				}
 			}
 		}
@@ -172,9 +172,9 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICImagingFactory.CreateQueryWriterFromReader(IWICMetadataQueryReader, Guid*, IWICMetadataQueryWriter*)" />
 		internal static HRESULT CreateQueryWriterFromReader(this Graphics.Imaging.IWICImagingFactory.Interface @this, IWICMetadataQueryReader* pIQueryReader, in Guid pguidVendor, Graphics.Imaging.IWICMetadataQueryWriter** ppIQueryWriter)
 		{
-			fixed (Guid* pguidVendor2 = &pguidVendor)
+			fixed (Guid* pguidVendorLocal = &pguidVendor)
 			{
-				return @this.CreateQueryWriterFromReader(pIQueryReader, pguidVendor2, ppIQueryWriter);
+				return @this.CreateQueryWriterFromReader(pIQueryReader, pguidVendorLocal, ppIQueryWriter);
 			}
 		}
 	}

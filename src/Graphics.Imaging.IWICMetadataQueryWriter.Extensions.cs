@@ -13,9 +13,9 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICMetadataQueryWriter.GetContainerFormat(Guid*)" />
 		internal static HRESULT GetContainerFormat(this Graphics.Imaging.IWICMetadataQueryWriter.Interface @this, out Guid pguidContainerFormat)
 		{
-			fixed (Guid* pguidContainerFormat2 = &pguidContainerFormat)
+			fixed (Guid* pguidContainerFormatLocal = &pguidContainerFormat)
 			{
-				return @this.GetContainerFormat(pguidContainerFormat2);
+				return @this.GetContainerFormat(pguidContainerFormatLocal);
 			}
 		}
 
@@ -27,13 +27,13 @@ namespace Windows.Win32
 				throw new ArgumentException("Required null terminator missing.", "wzNamespace");
 			}
 
-			fixed (uint* pcchActualLength2 = &pcchActualLength)
+			fixed (uint* pcchActualLengthLocal = &pcchActualLength)
 			{
-				fixed (char* wzNamespace2 = &MemoryMarshal.GetReference(wzNamespace))
+				fixed (char* wzNamespaceLocal = &MemoryMarshal.GetReference(wzNamespace))
 				{
-					PWSTR wzNamespace3 = (PWSTR)wzNamespace2;
-					HRESULT result = @this.GetLocation(cchMaxLength, wzNamespace3, pcchActualLength2);
-					wzNamespace = wzNamespace.Slice(0, wzNamespace3.Length);
+					PWSTR wstrwzNamespace = (PWSTR)wzNamespaceLocal;
+					HRESULT result = @this.GetLocation(cchMaxLength, wstrwzNamespace, pcchActualLengthLocal);
+					wzNamespace = wzNamespace.Slice(0, wstrwzNamespace.Length);
 					return result;
 				}
 			}
@@ -42,11 +42,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICMetadataQueryWriter.GetMetadataByName(PCWSTR, PROPVARIANT*)" />
 		internal static HRESULT GetMetadataByName(this Graphics.Imaging.IWICMetadataQueryWriter.Interface @this, string wzName, ref PROPVARIANT pvarValue)
 		{
-			fixed (PROPVARIANT* pvarValue2 = &pvarValue)
+			fixed (PROPVARIANT* pvarValueLocal = &pvarValue)
 			{
-				fixed (char* wzName2 = wzName)
+				fixed (char* wzNameLocal = wzName)
 				{
-					return @this.GetMetadataByName((PCWSTR)wzName2, pvarValue2);
+					return @this.GetMetadataByName((PCWSTR)wzNameLocal, pvarValueLocal);
 				}
 			}
 		}
@@ -54,11 +54,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICMetadataQueryWriter.SetMetadataByName(PCWSTR, PROPVARIANT*)" />
 		internal static HRESULT SetMetadataByName(this Graphics.Imaging.IWICMetadataQueryWriter.Interface @this, string wzName, in PROPVARIANT pvarValue)
 		{
-			fixed (PROPVARIANT* pvarValue2 = &pvarValue)
+			fixed (PROPVARIANT* pvarValueLocal = &pvarValue)
 			{
-				fixed (char* wzName2 = wzName)
+				fixed (char* wzNameLocal = wzName)
 				{
-					return @this.SetMetadataByName((PCWSTR)wzName2, pvarValue2);
+					return @this.SetMetadataByName((PCWSTR)wzNameLocal, pvarValueLocal);
 				}
 			}
 		}
@@ -66,9 +66,9 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICMetadataQueryWriter.RemoveMetadataByName(PCWSTR)" />
 		internal static HRESULT RemoveMetadataByName(this Graphics.Imaging.IWICMetadataQueryWriter.Interface @this, string wzName)
 		{
-			fixed (char* wzName2 = wzName)
+			fixed (char* wzNameLocal = wzName)
 			{
-				return @this.RemoveMetadataByName((PCWSTR)wzName2);
+				return @this.RemoveMetadataByName((PCWSTR)wzNameLocal);
 			}
 		}
 	}

@@ -12,38 +12,38 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICPalette.InitializeCustom(uint*, uint)" />
 		internal static HRESULT InitializeCustom(this Graphics.Imaging.IWICPalette.Interface @this, ReadOnlySpan<uint> pColors)
 		{
-			fixed (uint* pColors2 = &MemoryMarshal.GetReference(pColors))
+			fixed (uint* pColorsLocal = &MemoryMarshal.GetReference(pColors))
 			{
-				return @this.InitializeCustom(pColors2, (uint)pColors.Length);
+				return @this.InitializeCustom(pColorsLocal, (uint)pColors.Length);
 			}
 		}
 
 		/// <inheritdoc cref="IWICPalette.GetType(WICBitmapPaletteType*)" />
 		internal static HRESULT GetType(this Graphics.Imaging.IWICPalette.Interface @this, out WICBitmapPaletteType pePaletteType)
 		{
-			fixed (WICBitmapPaletteType* pePaletteType2 = &pePaletteType)
+			fixed (WICBitmapPaletteType* pePaletteTypeLocal = &pePaletteType)
 			{
-				return @this.GetType(pePaletteType2);
+				return @this.GetType(pePaletteTypeLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICPalette.GetColorCount(uint*)" />
 		internal static HRESULT GetColorCount(this Graphics.Imaging.IWICPalette.Interface @this, out uint pcCount)
 		{
-			fixed (uint* pcCount2 = &pcCount)
+			fixed (uint* pcCountLocal = &pcCount)
 			{
-				return @this.GetColorCount(pcCount2);
+				return @this.GetColorCount(pcCountLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICPalette.GetColors(uint, uint*, uint*)" />
 		internal static HRESULT GetColors(this Graphics.Imaging.IWICPalette.Interface @this, Span<uint> pColors, out uint pcActualColors)
 		{
-			fixed (uint* pcActualColors2 = &pcActualColors)
+			fixed (uint* pcActualColorsLocal = &pcActualColors)
 			{
-				fixed (uint* pColors2 = &MemoryMarshal.GetReference(pColors))
+				fixed (uint* pColorsLocal = &MemoryMarshal.GetReference(pColors))
 				{
-					return @this.GetColors((uint)pColors.Length, pColors2, pcActualColors2);
+					return @this.GetColors((uint)pColors.Length, pColorsLocal, pcActualColorsLocal);
 				}
 			}
 		}
@@ -51,27 +51,27 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICPalette.IsBlackWhite(BOOL*)" />
 		internal static HRESULT IsBlackWhite(this Graphics.Imaging.IWICPalette.Interface @this, out BOOL pfIsBlackWhite)
 		{
-			fixed (BOOL* pfIsBlackWhite2 = &pfIsBlackWhite)
+			fixed (BOOL* pfIsBlackWhiteLocal = &pfIsBlackWhite)
 			{
-				return @this.IsBlackWhite(pfIsBlackWhite2);
+				return @this.IsBlackWhite(pfIsBlackWhiteLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICPalette.IsGrayscale(BOOL*)" />
 		internal static HRESULT IsGrayscale(this Graphics.Imaging.IWICPalette.Interface @this, out BOOL pfIsGrayscale)
 		{
-			fixed (BOOL* pfIsGrayscale2 = &pfIsGrayscale)
+			fixed (BOOL* pfIsGrayscaleLocal = &pfIsGrayscale)
 			{
-				return @this.IsGrayscale(pfIsGrayscale2);
+				return @this.IsGrayscale(pfIsGrayscaleLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IWICPalette.HasAlpha(BOOL*)" />
 		internal static HRESULT HasAlpha(this Graphics.Imaging.IWICPalette.Interface @this, out BOOL pfHasAlpha)
 		{
-			fixed (BOOL* pfHasAlpha2 = &pfHasAlpha)
+			fixed (BOOL* pfHasAlphaLocal = &pfHasAlpha)
 			{
-				return @this.HasAlpha(pfHasAlpha2);
+				return @this.HasAlpha(pfHasAlphaLocal);
 			}
 		}
 	}

@@ -13,27 +13,27 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IWICStream.Stat(STATSTG*, uint)" />
 		internal static HRESULT Stat(this Graphics.Imaging.IWICStream.Interface @this, out STATSTG pstatstg, uint grfStatFlag)
 		{
-			fixed (STATSTG* pstatstg2 = &pstatstg)
+			fixed (STATSTG* pstatstgLocal = &pstatstg)
 			{
-				return @this.Stat(pstatstg2, grfStatFlag);
+				return @this.Stat(pstatstgLocal, grfStatFlag);
 			}
 		}
 
 		/// <inheritdoc cref="IWICStream.InitializeFromFilename(PCWSTR, uint)" />
 		internal static HRESULT InitializeFromFilename(this Graphics.Imaging.IWICStream.Interface @this, string wzFileName, uint dwDesiredAccess)
 		{
-			fixed (char* wzFileName2 = wzFileName)
+			fixed (char* wzFileNameLocal = wzFileName)
 			{
-				return @this.InitializeFromFilename((PCWSTR)wzFileName2, dwDesiredAccess);
+				return @this.InitializeFromFilename((PCWSTR)wzFileNameLocal, dwDesiredAccess);
 			}
 		}
 
 		/// <inheritdoc cref="IWICStream.InitializeFromMemory(byte*, uint)" />
 		internal static HRESULT InitializeFromMemory(this Graphics.Imaging.IWICStream.Interface @this, ReadOnlySpan<byte> pbBuffer)
 		{
-			fixed (byte* pbBuffer2 = &MemoryMarshal.GetReference(pbBuffer))
+			fixed (byte* pbBufferLocal = &MemoryMarshal.GetReference(pbBuffer))
 			{
-				return @this.InitializeFromMemory(pbBuffer2, (uint)pbBuffer.Length);
+				return @this.InitializeFromMemory(pbBufferLocal, (uint)pbBuffer.Length);
 			}
 		}
 	}

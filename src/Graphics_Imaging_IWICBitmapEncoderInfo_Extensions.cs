@@ -43,10 +43,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzAuthorLocal = &wzAuthor.GetPinnableReference())
             {
-                PWSTR wzAuthorLocal1 = wzAuthorLocal;
+                PWSTR wstrwzAuthor = wzAuthorLocal;
 
-                HRESULT __result = @this.GetAuthor(cchAuthor, wzAuthorLocal1, pcchActualLocal);
-                wzAuthor = wzAuthor[..(int)wzAuthorLocal1.Length];
+                HRESULT __result = @this.GetAuthor(cchAuthor, wstrwzAuthor, pcchActualLocal);
+                wzAuthor = wzAuthor[..(int)wstrwzAuthor.Length];
                 return __result;
             }
         }
@@ -69,10 +69,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzVersionLocal = &wzVersion.GetPinnableReference())
             {
-                PWSTR wzVersionLocal1 = wzVersionLocal;
+                PWSTR wstrwzVersion = wzVersionLocal;
 
-                HRESULT __result = @this.GetVersion(cchVersion, wzVersionLocal1, pcchActualLocal);
-                wzVersion = wzVersion[..(int)wzVersionLocal1.Length];
+                HRESULT __result = @this.GetVersion(cchVersion, wstrwzVersion, pcchActualLocal);
+                wzVersion = wzVersion[..(int)wstrwzVersion.Length];
                 return __result;
             }
         }
@@ -87,10 +87,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzSpecVersionLocal = &wzSpecVersion.GetPinnableReference())
             {
-                PWSTR wzSpecVersionLocal1 = wzSpecVersionLocal;
+                PWSTR wstrwzSpecVersion = wzSpecVersionLocal;
 
-                HRESULT __result = @this.GetSpecVersion(cchSpecVersion, wzSpecVersionLocal1, pcchActualLocal);
-                wzSpecVersion = wzSpecVersion[..(int)wzSpecVersionLocal1.Length];
+                HRESULT __result = @this.GetSpecVersion(cchSpecVersion, wstrwzSpecVersion, pcchActualLocal);
+                wzSpecVersion = wzSpecVersion[..(int)wstrwzSpecVersion.Length];
                 return __result;
             }
         }
@@ -105,10 +105,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzFriendlyNameLocal = &wzFriendlyName.GetPinnableReference())
             {
-                PWSTR wzFriendlyNameLocal1 = wzFriendlyNameLocal;
+                PWSTR wstrwzFriendlyName = wzFriendlyNameLocal;
 
-                HRESULT __result = @this.GetFriendlyName(cchFriendlyName, wzFriendlyNameLocal1, pcchActualLocal);
-                wzFriendlyName = wzFriendlyName[..(int)wzFriendlyNameLocal1.Length];
+                HRESULT __result = @this.GetFriendlyName(cchFriendlyName, wstrwzFriendlyName, pcchActualLocal);
+                wzFriendlyName = wzFriendlyName[..(int)wstrwzFriendlyName.Length];
                 return __result;
             }
         }
@@ -140,10 +140,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzColorManagementVersionLocal = &wzColorManagementVersion.GetPinnableReference())
             {
-                PWSTR wzColorManagementVersionLocal1 = wzColorManagementVersionLocal;
+                PWSTR wstrwzColorManagementVersion = wzColorManagementVersionLocal;
 
-                HRESULT __result = @this.GetColorManagementVersion(cchColorManagementVersion, wzColorManagementVersionLocal1, pcchActualLocal);
-                wzColorManagementVersion = wzColorManagementVersion[..(int)wzColorManagementVersionLocal1.Length];
+                HRESULT __result = @this.GetColorManagementVersion(cchColorManagementVersion, wstrwzColorManagementVersion, pcchActualLocal);
+                wzColorManagementVersion = wzColorManagementVersion[..(int)wstrwzColorManagementVersion.Length];
                 return __result;
             }
         }
@@ -158,10 +158,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzDeviceManufacturerLocal = &wzDeviceManufacturer.GetPinnableReference())
             {
-                PWSTR wzDeviceManufacturerLocal1 = wzDeviceManufacturerLocal;
+                PWSTR wstrwzDeviceManufacturer = wzDeviceManufacturerLocal;
 
-                HRESULT __result = @this.GetDeviceManufacturer(cchDeviceManufacturer, wzDeviceManufacturerLocal1, pcchActualLocal);
-                wzDeviceManufacturer = wzDeviceManufacturer[..(int)wzDeviceManufacturerLocal1.Length];
+                HRESULT __result = @this.GetDeviceManufacturer(cchDeviceManufacturer, wstrwzDeviceManufacturer, pcchActualLocal);
+                wzDeviceManufacturer = wzDeviceManufacturer[..(int)wstrwzDeviceManufacturer.Length];
                 return __result;
             }
         }
@@ -176,10 +176,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzDeviceModelsLocal = &wzDeviceModels.GetPinnableReference())
             {
-                PWSTR wzDeviceModelsLocal1 = wzDeviceModelsLocal;
+                PWSTR wstrwzDeviceModels = wzDeviceModelsLocal;
 
-                HRESULT __result = @this.GetDeviceModels(cchDeviceModels, wzDeviceModelsLocal1, pcchActualLocal);
-                wzDeviceModels = wzDeviceModels[..(int)wzDeviceModelsLocal1.Length];
+                HRESULT __result = @this.GetDeviceModels(cchDeviceModels, wstrwzDeviceModels, pcchActualLocal);
+                wzDeviceModels = wzDeviceModels[..(int)wstrwzDeviceModels.Length];
                 return __result;
             }
         }
@@ -194,10 +194,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzMimeTypesLocal = &wzMimeTypes.GetPinnableReference())
             {
-                PWSTR wzMimeTypesLocal1 = wzMimeTypesLocal;
+                PWSTR wstrwzMimeTypes = wzMimeTypesLocal;
 
-                HRESULT __result = @this.GetMimeTypes(cchMimeTypes, wzMimeTypesLocal1, pcchActualLocal);
-                wzMimeTypes = wzMimeTypes[..(int)wzMimeTypesLocal1.Length];
+                HRESULT __result = @this.GetMimeTypes(cchMimeTypes, wstrwzMimeTypes, pcchActualLocal);
+                wzMimeTypes = wzMimeTypes[..(int)wstrwzMimeTypes.Length];
                 return __result;
             }
         }
@@ -212,10 +212,10 @@ namespace Windows.Win32
             fixed (uint* pcchActualLocal = &pcchActual)
             fixed (char* wzFileExtensionsLocal = &wzFileExtensions.GetPinnableReference())
             {
-                PWSTR wzFileExtensionsLocal1 = wzFileExtensionsLocal;
+                PWSTR wstrwzFileExtensions = wzFileExtensionsLocal;
 
-                HRESULT __result = @this.GetFileExtensions(cchFileExtensions, wzFileExtensionsLocal1, pcchActualLocal);
-                wzFileExtensions = wzFileExtensions[..(int)wzFileExtensionsLocal1.Length];
+                HRESULT __result = @this.GetFileExtensions(cchFileExtensions, wstrwzFileExtensions, pcchActualLocal);
+                wzFileExtensions = wzFileExtensions[..(int)wstrwzFileExtensions.Length];
                 return __result;
             }
         }

@@ -8,10 +8,10 @@ namespace Windows.Win32
 	{
 		internal static ReadOnlySpan<char> SliceAtNull(this ReadOnlySpan<char> value)
 		{
-			int num = value.IndexOf('\0');
-			if (num >= 0)
+			int length = value.IndexOf('\0');
+			if (length >= 0)
 			{
-				return value.Slice(0, num);
+				return value.Slice(0, length);
 			}
 
 			return value;

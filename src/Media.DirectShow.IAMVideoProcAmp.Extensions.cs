@@ -11,17 +11,17 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IAMVideoProcAmp.GetRange(int, int*, int*, int*, int*, int*)" />
 		internal static HRESULT GetRange(this Media.DirectShow.IAMVideoProcAmp.Interface @this, int Property, out int pMin, out int pMax, out int pSteppingDelta, out int pDefault, out int pCapsFlags)
 		{
-			fixed (int* pCapsFlags2 = &pCapsFlags)
+			fixed (int* pCapsFlagsLocal = &pCapsFlags)
 			{
-				fixed (int* pDefault2 = &pDefault)
+				fixed (int* pDefaultLocal = &pDefault)
 				{
-					fixed (int* pSteppingDelta2 = &pSteppingDelta)
+					fixed (int* pSteppingDeltaLocal = &pSteppingDelta)
 					{
-						fixed (int* pMax2 = &pMax)
+						fixed (int* pMaxLocal = &pMax)
 						{
-							fixed (int* pMin2 = &pMin)
+							fixed (int* pMinLocal = &pMin)
 							{
-								return @this.GetRange(Property, pMin2, pMax2, pSteppingDelta2, pDefault2, pCapsFlags2);
+								return @this.GetRange(Property, pMinLocal, pMaxLocal, pSteppingDeltaLocal, pDefaultLocal, pCapsFlagsLocal);
 							}
 						}
 					}
@@ -32,11 +32,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IAMVideoProcAmp.Get(int, int*, int*)" />
 		internal static HRESULT Get(this Media.DirectShow.IAMVideoProcAmp.Interface @this, int Property, out int lValue, out int Flags)
 		{
-			fixed (int* Flags2 = &Flags)
+			fixed (int* FlagsLocal = &Flags)
 			{
-				fixed (int* lValue2 = &lValue)
+				fixed (int* lValueLocal = &lValue)
 				{
-					return @this.Get(Property, lValue2, Flags2);
+					return @this.Get(Property, lValueLocal, FlagsLocal);
 				}
 			}
 		}

@@ -12,11 +12,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IMF2DBuffer2.Lock2D(byte**, int*)" />
 		internal static HRESULT Lock2D(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, out byte* ppbScanline0, out int plPitch)
 		{
-			fixed (int* plPitch2 = &plPitch)
+			fixed (int* plPitchLocal = &plPitch)
 			{
-				fixed (byte** ppbScanline2 = &ppbScanline0)
+				fixed (byte** ppbScanline0Local = &ppbScanline0)
 				{
-					return @this.Lock2D(ppbScanline2, plPitch2);
+					return @this.Lock2D(ppbScanline0Local, plPitchLocal);
 				}
 			}
 		}
@@ -24,11 +24,11 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IMF2DBuffer2.GetScanline0AndPitch(byte**, int*)" />
 		internal static HRESULT GetScanline0AndPitch(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, out byte* pbScanline0, out int plPitch)
 		{
-			fixed (int* plPitch2 = &plPitch)
+			fixed (int* plPitchLocal = &plPitch)
 			{
-				fixed (byte** pbScanline2 = &pbScanline0)
+				fixed (byte** pbScanline0Local = &pbScanline0)
 				{
-					return @this.GetScanline0AndPitch(pbScanline2, plPitch2);
+					return @this.GetScanline0AndPitch(pbScanline0Local, plPitchLocal);
 				}
 			}
 		}
@@ -36,51 +36,51 @@ namespace Windows.Win32
 		/// <inheritdoc cref="IMF2DBuffer2.IsContiguousFormat(BOOL*)" />
 		internal static HRESULT IsContiguousFormat(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, out BOOL pfIsContiguous)
 		{
-			fixed (BOOL* pfIsContiguous2 = &pfIsContiguous)
+			fixed (BOOL* pfIsContiguousLocal = &pfIsContiguous)
 			{
-				return @this.IsContiguousFormat(pfIsContiguous2);
+				return @this.IsContiguousFormat(pfIsContiguousLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IMF2DBuffer2.GetContiguousLength(uint*)" />
 		internal static HRESULT GetContiguousLength(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, out uint pcbLength)
 		{
-			fixed (uint* pcbLength2 = &pcbLength)
+			fixed (uint* pcbLengthLocal = &pcbLength)
 			{
-				return @this.GetContiguousLength(pcbLength2);
+				return @this.GetContiguousLength(pcbLengthLocal);
 			}
 		}
 
 		/// <inheritdoc cref="IMF2DBuffer2.ContiguousCopyTo(byte*, uint)" />
 		internal static HRESULT ContiguousCopyTo(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, Span<byte> pbDestBuffer)
 		{
-			fixed (byte* pbDestBuffer2 = &MemoryMarshal.GetReference(pbDestBuffer))
+			fixed (byte* pbDestBufferLocal = &MemoryMarshal.GetReference(pbDestBuffer))
 			{
-				return @this.ContiguousCopyTo(pbDestBuffer2, (uint)pbDestBuffer.Length);
+				return @this.ContiguousCopyTo(pbDestBufferLocal, (uint)pbDestBuffer.Length);
 			}
 		}
 
 		/// <inheritdoc cref="IMF2DBuffer2.ContiguousCopyFrom(byte*, uint)" />
 		internal static HRESULT ContiguousCopyFrom(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, ReadOnlySpan<byte> pbSrcBuffer)
 		{
-			fixed (byte* pbSrcBuffer2 = &MemoryMarshal.GetReference(pbSrcBuffer))
+			fixed (byte* pbSrcBufferLocal = &MemoryMarshal.GetReference(pbSrcBuffer))
 			{
-				return @this.ContiguousCopyFrom(pbSrcBuffer2, (uint)pbSrcBuffer.Length);
+				return @this.ContiguousCopyFrom(pbSrcBufferLocal, (uint)pbSrcBuffer.Length);
 			}
 		}
 
 		/// <inheritdoc cref="IMF2DBuffer2.Lock2DSize(MF2DBuffer_LockFlags, byte**, int*, byte**, uint*)" />
 		internal static HRESULT Lock2DSize(this Media.MediaFoundation.IMF2DBuffer2.Interface @this, MF2DBuffer_LockFlags lockFlags, out byte* ppbScanline0, out int plPitch, out byte* ppbBufferStart, out uint pcbBufferLength)
 		{
-			fixed (uint* pcbBufferLength2 = &pcbBufferLength)
+			fixed (uint* pcbBufferLengthLocal = &pcbBufferLength)
 			{
-				fixed (byte** ppbBufferStart2 = &ppbBufferStart)
+				fixed (byte** ppbBufferStartLocal = &ppbBufferStart)
 				{
-					fixed (int* plPitch2 = &plPitch)
+					fixed (int* plPitchLocal = &plPitch)
 					{
-						fixed (byte** ppbScanline2 = &ppbScanline0)
+						fixed (byte** ppbScanline0Local = &ppbScanline0)
 						{
-							return @this.Lock2DSize(lockFlags, ppbScanline2, plPitch2, ppbBufferStart2, pcbBufferLength2);
+							return @this.Lock2DSize(lockFlags, ppbScanline0Local, plPitchLocal, ppbBufferStartLocal, pcbBufferLengthLocal);
 						}
 					}
 				}

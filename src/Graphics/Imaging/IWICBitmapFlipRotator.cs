@@ -117,11 +117,11 @@ namespace Windows.Win32.Graphics.Imaging {
 		{
 			// Pinning gives stable addresses for the out and in arguments while the native call
 			// runs.
-			fixed (void** ppvObject2 = &ppvObject)
+			fixed (void** ppvObjectLocal = &ppvObject)
 			{
-				fixed (global::System.Guid* riid2 = &riid)
+				fixed (global::System.Guid* riidLocal = &riid)
 				{
-					return QueryInterface(riid2, ppvObject2);
+					return QueryInterface(riidLocal, ppvObjectLocal);
 				}
 			}
 		}
@@ -165,11 +165,11 @@ namespace Windows.Win32.Graphics.Imaging {
 		internal unsafe void GetSize(out uint puiWidth, out uint puiHeight)
 		{
 			// The pinning order does not matter. Both addresses are fixed before the call.
-			fixed (uint* puiHeight2 = &puiHeight)
+			fixed (uint* puiHeightLocal = &puiHeight)
 			{
-				fixed (uint* puiWidth2 = &puiWidth)
+				fixed (uint* puiWidthLocal = &puiWidth)
 				{
-					GetSize(puiWidth2, puiHeight2);
+					GetSize(puiWidthLocal, puiHeightLocal);
 				}
 			}
 		}
@@ -185,9 +185,9 @@ namespace Windows.Win32.Graphics.Imaging {
 		/// <inheritdoc cref="global::Windows.Win32.Graphics.Imaging.IWICBitmapSource.GetPixelFormat(global::System.Guid*)" />
 		internal unsafe void GetPixelFormat(out global::System.Guid pPixelFormat)
 		{
-			fixed (global::System.Guid* pPixelFormat2 = &pPixelFormat)
+			fixed (global::System.Guid* pPixelFormatLocal = &pPixelFormat)
 			{
-				GetPixelFormat(pPixelFormat2);
+				GetPixelFormat(pPixelFormatLocal);
 			}
 		}
 
@@ -222,11 +222,11 @@ namespace Windows.Win32.Graphics.Imaging {
 		/// <inheritdoc cref="global::Windows.Win32.Graphics.Imaging.IWICBitmapSource.GetResolution(double*, double*)" />
 		internal unsafe void GetResolution(out double pDpiX, out double pDpiY)
 		{
-			fixed (double* pDpiY2 = &pDpiY)
+			fixed (double* pDpiYLocal = &pDpiY)
 			{
-				fixed (double* pDpiX2 = &pDpiX)
+				fixed (double* pDpiXLocal = &pDpiX)
 				{
-					GetResolution(pDpiX2, pDpiY2);
+					GetResolution(pDpiXLocal, pDpiYLocal);
 				}
 			}
 		}
@@ -279,13 +279,13 @@ namespace Windows.Win32.Graphics.Imaging {
 		{
 			// For an empty span the pinnable reference is null, so the native call receives a null
 			// buffer with a size of zero.
-			fixed (byte* pbBuffer2 = &pbBuffer.GetPinnableReference())
+			fixed (byte* pbBufferLocal = &pbBuffer.GetPinnableReference())
 			{
-				fixed (global::Windows.Win32.Graphics.Imaging.WICRect* prc2 = &prc)
+				fixed (global::Windows.Win32.Graphics.Imaging.WICRect* prcLocal = &prc)
 				{
 					// The buffer size comes from the span length, so it always matches the pinned
 					// memory.
-					CopyPixels(prc2, cbStride, (uint)pbBuffer.Length, pbBuffer2);
+					CopyPixels(prcLocal, cbStride, (uint)pbBuffer.Length, pbBufferLocal);
 				}
 			}
 		}

@@ -82,10 +82,10 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
 
     internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
     {
-        fixed (void** ppvObject1 = &ppvObject)
-        fixed (Guid* riid1 = &riid)
+        fixed (void** ppvObjectLocal = &ppvObject)
+        fixed (Guid* riidLocal = &riid)
         {
-            return QueryInterface(riid1, ppvObject1);
+            return QueryInterface(riidLocal, ppvObjectLocal);
         }
     }
 
@@ -153,9 +153,9 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
 
     internal void SetPixelFormat(ref Guid pPixelFormat)
     {
-        fixed (Guid* pPixelFormat1 = &pPixelFormat)
+        fixed (Guid* pPixelFormatLocal = &pPixelFormat)
         {
-            this.SetPixelFormat(pPixelFormat1);
+            this.SetPixelFormat(pPixelFormatLocal);
         }
     }
 
@@ -242,9 +242,9 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
 
     internal void WritePixels(uint lineCount, uint cbStride, ReadOnlySpan<byte> pbPixels)
     {
-        fixed (byte* pbPixels1 = &pbPixels.GetPinnableReference())
+        fixed (byte* pbPixelsLocal = &pbPixels.GetPinnableReference())
         {
-            this.WritePixels(lineCount, cbStride, (uint)pbPixels.Length, pbPixels1);
+            this.WritePixels(lineCount, cbStride, (uint)pbPixels.Length, pbPixelsLocal);
         }
     }
 
@@ -274,9 +274,9 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
 
     internal void WriteSource(IWICBitmapSource* pIBitmapSource, in WICRect prc)
     {
-        fixed (WICRect* prc1 = &prc)
+        fixed (WICRect* prcLocal = &prc)
         {
-            this.WriteSource(pIBitmapSource, prc1);
+            this.WriteSource(pIBitmapSource, prcLocal);
         }
     }
 
@@ -346,11 +346,11 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         where T : unmanaged
     {
         Guid iid = typeof(T).GUID;
-        void* ppv2;
-        HRESULT __result = QueryInterface(&iid, &ppv2);
+        void* ptr;
+        HRESULT __result = QueryInterface(&iid, &ptr);
         if (__result.Succeeded)
         {
-            ppv = (T*)ppv2;
+            ppv = (T*)ptr;
         }
         else
         {

@@ -52,10 +52,10 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
 
     internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
     {
-        fixed (void** ppvObject1 = &ppvObject)
-        fixed (Guid* riid1 = &riid)
+        fixed (void** ppvObjectLocal = &ppvObject)
+        fixed (Guid* riidLocal = &riid)
         {
-            return QueryInterface(riid1, ppvObject1);
+            return QueryInterface(riidLocal, ppvObjectLocal);
         }
     }
 
@@ -66,10 +66,10 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
 
     internal void GetSize(out uint puiWidth, out uint puiHeight)
     {
-        fixed (uint* puiWidth1 = &puiWidth)
-        fixed (uint* puiHeight1 = &puiHeight)
+        fixed (uint* puiWidthLocal = &puiWidth)
+        fixed (uint* puiHeightLocal = &puiHeight)
         {
-            this.GetSize(puiWidth1, puiHeight1);
+            this.GetSize(puiWidthLocal, puiHeightLocal);
         }
     }
 
@@ -99,9 +99,9 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
 
     internal void GetStride(out uint pcbStride)
     {
-        fixed (uint* pcbStride1 = &pcbStride)
+        fixed (uint* pcbStrideLocal = &pcbStride)
         {
-            this.GetStride(pcbStride1);
+            this.GetStride(pcbStrideLocal);
         }
     }
 
@@ -131,9 +131,9 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
 
     internal void GetDataPointer(out uint pcbBufferSize, byte** ppbData)
     {
-        fixed (uint* pcbBufferSize1 = &pcbBufferSize)
+        fixed (uint* pcbBufferSizeLocal = &pcbBufferSize)
         {
-            this.GetDataPointer(pcbBufferSize1, ppbData);
+            this.GetDataPointer(pcbBufferSizeLocal, ppbData);
         }
     }
 
@@ -163,9 +163,9 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
 
     internal void GetPixelFormat(out Guid pPixelFormat)
     {
-        fixed (Guid* pPixelFormat1 = &pPixelFormat)
+        fixed (Guid* pPixelFormatLocal = &pPixelFormat)
         {
-            this.GetPixelFormat(pPixelFormat1);
+            this.GetPixelFormat(pPixelFormatLocal);
         }
     }
 
@@ -197,11 +197,11 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         where T : unmanaged
     {
         Guid iid = typeof(T).GUID;
-        void* ppv2;
-        HRESULT __result = QueryInterface(&iid, &ppv2);
+        void* ptr;
+        HRESULT __result = QueryInterface(&iid, &ptr);
         if (__result.Succeeded)
         {
-            ppv = (T*)ppv2;
+            ppv = (T*)ptr;
         }
         else
         {

@@ -23,9 +23,9 @@ namespace Windows.Win32.Graphics.Imaging
         /// </summary>
         internal unsafe Windows.Win32.Foundation.HRESULT QueryInterface(in global::System.Guid riid, out void* ppvObject)
         {
-            fixed (global::System.Guid* pRiid = &riid) fixed (void** ppvObject2 = &ppvObject)
+            fixed (global::System.Guid* riidLocal = &riid) fixed (void** ppvObjectLocal = &ppvObject)
             {
-                return QueryInterface(pRiid, ppvObject2);
+                return QueryInterface(riidLocal, ppvObjectLocal);
             }
         }
 

@@ -74,9 +74,9 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         fixed (uint* pcchActualLengthLocal = &pcchActualLength)
         fixed (char* wzNamespaceLocal = &wzNamespace.GetPinnableReference())
         {
-            PWSTR __wzNamespaceLocal2 = wzNamespaceLocal;
-            GetLocation(cchMaxLength, __wzNamespaceLocal2, pcchActualLengthLocal);
-            wzNamespace = wzNamespace.Slice(0, __wzNamespaceLocal2.Length);
+            PWSTR wstrwzNamespace = wzNamespaceLocal;
+            GetLocation(cchMaxLength, wstrwzNamespace, pcchActualLengthLocal);
+            wzNamespace = wzNamespace.Slice(0, wstrwzNamespace.Length);
         }
     }
 

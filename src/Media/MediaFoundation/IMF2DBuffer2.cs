@@ -78,9 +78,9 @@ internal partial struct IMF2DBuffer2 : IVTable<IMF2DBuffer2, IMF2DBuffer2.Vtbl>,
     /// </summary>
     internal unsafe global::Windows.Win32.Foundation.HRESULT QueryInterface(in global::System.Guid riid, out void* ppvObject)
     {
-        fixed (void** ppvObject2 = &ppvObject)
-        fixed (global::System.Guid* riid2 = &riid)
-            return QueryInterface(riid2, ppvObject2);
+        fixed (void** ppvObjectLocal = &ppvObject)
+        fixed (global::System.Guid* riidLocal = &riid)
+            return QueryInterface(riidLocal, ppvObjectLocal);
     }
 
     /// <summary>
@@ -230,8 +230,8 @@ internal partial struct IMF2DBuffer2 : IVTable<IMF2DBuffer2, IMF2DBuffer2.Vtbl>,
     /// </summary>
     internal unsafe void ContiguousCopyTo(global::System.Span<byte> pbDestBuffer)
     {
-        fixed (byte* pbDestBuffer2 = &pbDestBuffer.GetPinnableReference())
-            ContiguousCopyTo(pbDestBuffer2, (uint)pbDestBuffer.Length);
+        fixed (byte* pbDestBufferLocal = &pbDestBuffer.GetPinnableReference())
+            ContiguousCopyTo(pbDestBufferLocal, (uint)pbDestBuffer.Length);
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -257,8 +257,8 @@ internal partial struct IMF2DBuffer2 : IVTable<IMF2DBuffer2, IMF2DBuffer2.Vtbl>,
     /// </summary>
     internal unsafe void ContiguousCopyFrom(global::System.ReadOnlySpan<byte> pbSrcBuffer)
     {
-        fixed (byte* pbSrcBuffer2 = &pbSrcBuffer.GetPinnableReference())
-            ContiguousCopyFrom(pbSrcBuffer2, (uint)pbSrcBuffer.Length);
+        fixed (byte* pbSrcBufferLocal = &pbSrcBuffer.GetPinnableReference())
+            ContiguousCopyFrom(pbSrcBufferLocal, (uint)pbSrcBuffer.Length);
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
