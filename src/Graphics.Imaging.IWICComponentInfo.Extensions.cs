@@ -48,7 +48,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzAuthorLocal = &MemoryMarshal.GetReference(wzAuthor))
 				{
-					PWSTR wstrwzAuthor = (PWSTR)wzAuthorLocal;
+					PWSTR wstrwzAuthor = wzAuthorLocal;
 					HRESULT result = @this.GetAuthor(cchAuthor, wstrwzAuthor, pcchActualLocal);
 					wzAuthor = wzAuthor.Slice(0, wstrwzAuthor.Length);
 					return result;
@@ -77,7 +77,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzVersionLocal = &MemoryMarshal.GetReference(wzVersion))
 				{
-					PWSTR wstrwzVersion = (PWSTR)wzVersionLocal;
+					PWSTR wstrwzVersion = wzVersionLocal;
 					HRESULT result = @this.GetVersion(cchVersion, wstrwzVersion, pcchActualLocal);
 					wzVersion = wzVersion.Slice(0, wstrwzVersion.Length);
 					return result;
@@ -97,7 +97,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzSpecVersionLocal = &MemoryMarshal.GetReference(wzSpecVersion))
 				{
-					PWSTR wstrwzSpecVersion = (PWSTR)wzSpecVersionLocal;
+					PWSTR wstrwzSpecVersion = wzSpecVersionLocal;
 					HRESULT result = @this.GetSpecVersion(cchSpecVersion, wstrwzSpecVersion, pcchActualLocal);
 					wzSpecVersion = wzSpecVersion.Slice(0, wstrwzSpecVersion.Length);
 					return result;
@@ -117,7 +117,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzFriendlyNameLocal = &MemoryMarshal.GetReference(wzFriendlyName))
 				{
-					PWSTR wstrwzFriendlyName = (PWSTR)wzFriendlyNameLocal;
+					PWSTR wstrwzFriendlyName = wzFriendlyNameLocal;
 					HRESULT result = @this.GetFriendlyName(cchFriendlyName, wstrwzFriendlyName, pcchActualLocal);
 					wzFriendlyName = wzFriendlyName.Slice(0, wstrwzFriendlyName.Length);
 					return result;

@@ -31,7 +31,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzNamespaceLocal = &MemoryMarshal.GetReference(wzNamespace))
 				{
-					PWSTR wstrwzNamespace = (PWSTR)wzNamespaceLocal;
+					PWSTR wstrwzNamespace = wzNamespaceLocal;
 					HRESULT result = @this.GetLocation(cchMaxLength, wstrwzNamespace, pcchActualLengthLocal);
 					wzNamespace = wzNamespace.Slice(0, wstrwzNamespace.Length);
 					return result;
@@ -46,7 +46,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzNameLocal = wzName)
 				{
-					return @this.GetMetadataByName((PCWSTR)wzNameLocal, pvarValueLocal);
+					return @this.GetMetadataByName(wzNameLocal, pvarValueLocal);
 				}
 			}
 		}

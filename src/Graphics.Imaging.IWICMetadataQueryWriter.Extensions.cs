@@ -31,7 +31,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzNamespaceLocal = &MemoryMarshal.GetReference(wzNamespace))
 				{
-					PWSTR wstrwzNamespace = (PWSTR)wzNamespaceLocal;
+					PWSTR wstrwzNamespace = wzNamespaceLocal;
 					HRESULT result = @this.GetLocation(cchMaxLength, wstrwzNamespace, pcchActualLengthLocal);
 					wzNamespace = wzNamespace.Slice(0, wstrwzNamespace.Length);
 					return result;
@@ -46,7 +46,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzNameLocal = wzName)
 				{
-					return @this.GetMetadataByName((PCWSTR)wzNameLocal, pvarValueLocal);
+					return @this.GetMetadataByName(wzNameLocal, pvarValueLocal);
 				}
 			}
 		}
@@ -58,7 +58,7 @@ namespace Windows.Win32
 			{
 				fixed (char* wzNameLocal = wzName)
 				{
-					return @this.SetMetadataByName((PCWSTR)wzNameLocal, pvarValueLocal);
+					return @this.SetMetadataByName(wzNameLocal, pvarValueLocal);
 				}
 			}
 		}
@@ -68,7 +68,7 @@ namespace Windows.Win32
 		{
 			fixed (char* wzNameLocal = wzName)
 			{
-				return @this.RemoveMetadataByName((PCWSTR)wzNameLocal);
+				return @this.RemoveMetadataByName(wzNameLocal);
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace Windows.Win32
 		{
 			fixed (char* wzFileNameLocal = wzFileName)
 			{
-				return @this.InitializeFromFilename((PCWSTR)wzFileNameLocal, dwDesiredAccess);
+				return @this.InitializeFromFilename(wzFileNameLocal, dwDesiredAccess);
 			}
 		}
 

@@ -46,7 +46,7 @@ namespace Windows.Win32
                 PWSTR wstrwzAuthor = wzAuthorLocal;
 
                 HRESULT __result = @this.GetAuthor(cchAuthor, wstrwzAuthor, pcchActualLocal);
-                wzAuthor = wzAuthor[..(int)wstrwzAuthor.Length];
+                wzAuthor = wzAuthor[..wstrwzAuthor.Length];
                 return __result;
             }
         }
@@ -72,7 +72,7 @@ namespace Windows.Win32
                 PWSTR wstrwzVersion = wzVersionLocal;
 
                 HRESULT __result = @this.GetVersion(cchVersion, wstrwzVersion, pcchActualLocal);
-                wzVersion = wzVersion[..(int)wstrwzVersion.Length];
+                wzVersion = wzVersion[..wstrwzVersion.Length];
                 return __result;
             }
         }
@@ -90,7 +90,7 @@ namespace Windows.Win32
                 PWSTR wstrwzSpecVersion = wzSpecVersionLocal;
 
                 HRESULT __result = @this.GetSpecVersion(cchSpecVersion, wstrwzSpecVersion, pcchActualLocal);
-                wzSpecVersion = wzSpecVersion[..(int)wstrwzSpecVersion.Length];
+                wzSpecVersion = wzSpecVersion[..wstrwzSpecVersion.Length];
                 return __result;
             }
         }
@@ -108,7 +108,7 @@ namespace Windows.Win32
                 PWSTR wstrwzFriendlyName = wzFriendlyNameLocal;
 
                 HRESULT __result = @this.GetFriendlyName(cchFriendlyName, wstrwzFriendlyName, pcchActualLocal);
-                wzFriendlyName = wzFriendlyName[..(int)wstrwzFriendlyName.Length];
+                wzFriendlyName = wzFriendlyName[..wstrwzFriendlyName.Length];
                 return __result;
             }
         }
@@ -143,7 +143,7 @@ namespace Windows.Win32
                 PWSTR wstrwzColorManagementVersion = wzColorManagementVersionLocal;
 
                 HRESULT __result = @this.GetColorManagementVersion(cchColorManagementVersion, wstrwzColorManagementVersion, pcchActualLocal);
-                wzColorManagementVersion = wzColorManagementVersion[..(int)wstrwzColorManagementVersion.Length];
+                wzColorManagementVersion = wzColorManagementVersion[..wstrwzColorManagementVersion.Length];
                 return __result;
             }
         }
@@ -161,7 +161,7 @@ namespace Windows.Win32
                 PWSTR wstrwzDeviceManufacturer = wzDeviceManufacturerLocal;
 
                 HRESULT __result = @this.GetDeviceManufacturer(cchDeviceManufacturer, wstrwzDeviceManufacturer, pcchActualLocal);
-                wzDeviceManufacturer = wzDeviceManufacturer[..(int)wstrwzDeviceManufacturer.Length];
+                wzDeviceManufacturer = wzDeviceManufacturer[..wstrwzDeviceManufacturer.Length];
                 return __result;
             }
         }
@@ -179,7 +179,7 @@ namespace Windows.Win32
                 PWSTR wstrwzDeviceModels = wzDeviceModelsLocal;
 
                 HRESULT __result = @this.GetDeviceModels(cchDeviceModels, wstrwzDeviceModels, pcchActualLocal);
-                wzDeviceModels = wzDeviceModels[..(int)wstrwzDeviceModels.Length];
+                wzDeviceModels = wzDeviceModels[..wstrwzDeviceModels.Length];
                 return __result;
             }
         }
@@ -197,7 +197,7 @@ namespace Windows.Win32
                 PWSTR wstrwzMimeTypes = wzMimeTypesLocal;
 
                 HRESULT __result = @this.GetMimeTypes(cchMimeTypes, wstrwzMimeTypes, pcchActualLocal);
-                wzMimeTypes = wzMimeTypes[..(int)wstrwzMimeTypes.Length];
+                wzMimeTypes = wzMimeTypes[..wstrwzMimeTypes.Length];
                 return __result;
             }
         }
@@ -215,7 +215,7 @@ namespace Windows.Win32
                 PWSTR wstrwzFileExtensions = wzFileExtensionsLocal;
 
                 HRESULT __result = @this.GetFileExtensions(cchFileExtensions, wstrwzFileExtensions, pcchActualLocal);
-                wzFileExtensions = wzFileExtensions[..(int)wstrwzFileExtensions.Length];
+                wzFileExtensions = wzFileExtensions[..wstrwzFileExtensions.Length];
                 return __result;
             }
         }

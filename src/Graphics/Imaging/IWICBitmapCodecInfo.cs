@@ -714,7 +714,7 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (BOOL* pfMatchesLocal = &pfMatches)
         fixed (char* wzMimeTypeLocal = wzMimeType)
         {
-            MatchesMimeType((PCWSTR)wzMimeTypeLocal, pfMatchesLocal);
+            MatchesMimeType(wzMimeTypeLocal, pfMatchesLocal);
         }
     }
 

@@ -157,7 +157,7 @@ namespace Windows.Win32.Graphics.Imaging {
 			{
 				// The exception's HResult becomes the native return value, so native callers see a
 				// failure code rather than an unwinding exception.
-				return (global::Windows.Win32.Foundation.HRESULT)__ex.HResult;
+				return __ex.HResult;
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace Windows.Win32.Graphics.Imaging {
 			}
 			catch(global::System.Exception __ex)
 			{
-				return (global::Windows.Win32.Foundation.HRESULT)__ex.HResult;
+				return __ex.HResult;
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace Windows.Win32.Graphics.Imaging {
 			}
 			catch(global::System.Exception __ex)
 			{
-				return (global::Windows.Win32.Foundation.HRESULT)__ex.HResult;
+				return __ex.HResult;
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace Windows.Win32.Graphics.Imaging {
 			}
 			catch(global::System.Exception __ex)
 			{
-				return (global::Windows.Win32.Foundation.HRESULT)__ex.HResult;
+				return __ex.HResult;
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace Windows.Win32.Graphics.Imaging {
 			}
 			catch(global::System.Exception __ex)
 			{
-				return (global::Windows.Win32.Foundation.HRESULT)__ex.HResult;
+				return __ex.HResult;
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace Windows.Win32.Graphics.Imaging {
 			}
 			catch(global::System.Exception __ex)
 			{
-				return (global::Windows.Win32.Foundation.HRESULT)__ex.HResult;
+				return __ex.HResult;
 			}
 		}
 

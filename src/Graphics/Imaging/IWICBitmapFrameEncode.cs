@@ -109,7 +109,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -128,7 +128,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -147,7 +147,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -179,7 +179,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -198,7 +198,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -217,7 +217,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -236,7 +236,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -268,7 +268,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -300,7 +300,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -319,7 +319,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -338,7 +338,7 @@ internal unsafe partial struct IWICBitmapFrameEncode : IVTable<IWICBitmapFrameEn
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 

@@ -93,7 +93,7 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -125,7 +125,7 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -157,7 +157,7 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 
@@ -189,7 +189,7 @@ internal unsafe partial struct IWICBitmapLock : IVTable<IWICBitmapLock, IWICBitm
         }
         catch (Exception __exception__)
         {
-            return (HRESULT)__exception__.HResult;
+            return __exception__.HResult;
         }
     }
 

@@ -60,7 +60,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -91,7 +91,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -125,7 +125,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -143,7 +143,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -177,7 +177,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -208,7 +208,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 

@@ -57,7 +57,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -88,7 +88,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -119,7 +119,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -133,7 +133,7 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 fixed (char* wzAuthorLocal = wzAuthor)
                 {
-                    PWSTR wstrwzAuthor = (PWSTR)wzAuthorLocal;
+                    PWSTR wstrwzAuthor = wzAuthorLocal;
                     this.GetAuthor(cchAuthor, wstrwzAuthor, pcchActualLocal);
                     wzAuthor = wzAuthor.Slice(0, wstrwzAuthor.Length);
                 }
@@ -159,7 +159,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -190,7 +190,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -204,7 +204,7 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 fixed (char* wzVersionLocal = wzVersion)
                 {
-                    PWSTR wstrwzVersion = (PWSTR)wzVersionLocal;
+                    PWSTR wstrwzVersion = wzVersionLocal;
                     this.GetVersion(cchVersion, wstrwzVersion, pcchActualLocal);
                     wzVersion = wzVersion.Slice(0, wstrwzVersion.Length);
                 }
@@ -230,7 +230,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -244,7 +244,7 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 fixed (char* wzSpecVersionLocal = wzSpecVersion)
                 {
-                    PWSTR wstrwzSpecVersion = (PWSTR)wzSpecVersionLocal;
+                    PWSTR wstrwzSpecVersion = wzSpecVersionLocal;
                     this.GetSpecVersion(cchSpecVersion, wstrwzSpecVersion, pcchActualLocal);
                     wzSpecVersion = wzSpecVersion.Slice(0, wstrwzSpecVersion.Length);
                 }
@@ -270,7 +270,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -284,7 +284,7 @@ namespace Windows.Win32.Graphics.Imaging
             {
                 fixed (char* wzFriendlyNameLocal = wzFriendlyName)
                 {
-                    PWSTR wstrwzFriendlyName = (PWSTR)wzFriendlyNameLocal;
+                    PWSTR wstrwzFriendlyName = wzFriendlyNameLocal;
                     this.GetFriendlyName(cchFriendlyName, wstrwzFriendlyName, pcchActualLocal);
                     wzFriendlyName = wzFriendlyName.Slice(0, wstrwzFriendlyName.Length);
                 }
@@ -310,7 +310,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 

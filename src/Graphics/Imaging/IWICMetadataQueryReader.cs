@@ -58,7 +58,7 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         }
         catch(global::System.Exception e)
         {
-            return (HRESULT)e.HResult;
+            return e.HResult;
         }
     }
 
@@ -99,7 +99,7 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         }
         catch(global::System.Exception e)
         {
-            return (HRESULT)e.HResult;
+            return e.HResult;
         }
     }
 
@@ -132,7 +132,7 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         }
         catch(global::System.Exception e)
         {
-            return (HRESULT)e.HResult;
+            return e.HResult;
         }
     }
 
@@ -150,7 +150,7 @@ internal unsafe partial struct IWICMetadataQueryReader : IVTable<IWICMetadataQue
         }
         catch(global::System.Exception e)
         {
-            return (HRESULT)e.HResult;
+            return e.HResult;
         }
     }
 

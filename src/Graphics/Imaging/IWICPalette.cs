@@ -44,7 +44,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -61,7 +61,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -91,7 +91,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -108,7 +108,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -125,7 +125,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -185,7 +185,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -216,7 +216,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -246,7 +246,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -276,7 +276,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 

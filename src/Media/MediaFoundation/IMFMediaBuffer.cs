@@ -87,7 +87,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (global::System.Exception __exception__)
             {
-                return (HRESULT)__exception__.HResult;
+                return __exception__.HResult;
             }
         }
 
@@ -104,7 +104,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (global::System.Exception __exception__)
             {
-                return (HRESULT)__exception__.HResult;
+                return __exception__.HResult;
             }
         }
 
@@ -121,7 +121,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (global::System.Exception __exception__)
             {
-                return (HRESULT)__exception__.HResult;
+                return __exception__.HResult;
             }
         }
 
@@ -138,7 +138,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (global::System.Exception __exception__)
             {
-                return (HRESULT)__exception__.HResult;
+                return __exception__.HResult;
             }
         }
 
@@ -155,7 +155,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (global::System.Exception __exception__)
             {
-                return (HRESULT)__exception__.HResult;
+                return __exception__.HResult;
             }
         }
     }

@@ -41,7 +41,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -67,7 +67,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -84,7 +84,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -101,7 +101,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -124,7 +124,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -151,7 +151,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -168,7 +168,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -185,7 +185,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -213,7 +213,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -240,7 +240,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 

@@ -40,7 +40,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -57,7 +57,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -74,7 +74,7 @@ namespace Windows.Win32.Media.MediaFoundation
             }
             catch (Exception ex)
             {
-                return (HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 

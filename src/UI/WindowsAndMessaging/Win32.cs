@@ -196,7 +196,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -229,7 +229,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -263,7 +263,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -282,7 +282,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -316,7 +316,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -349,7 +349,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -368,7 +368,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -387,7 +387,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -526,7 +526,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -559,7 +559,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -593,7 +593,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -612,7 +612,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -646,7 +646,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
@@ -679,7 +679,7 @@ namespace Windows.Win32.Graphics.Imaging
             }
             catch (Exception ex)
             {
-                return (Windows.Win32.Foundation.HRESULT)ex.HResult;
+                return ex.HResult;
             }
         }
 
