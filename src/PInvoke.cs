@@ -96,8 +96,7 @@ namespace Windows.Win32
             fixed (global::Windows.Win32.Media.MediaFoundation.IMFActivate*** pppSourceActivate_local = &pppSourceActivate)
             fixed (uint* pcSourceActivate_local = &pcSourceActivate)
             {
-                var __result = MFEnumDeviceSources(pAttributes, pppSourceActivate_local, pcSourceActivate_local);
-                return __result;
+                return MFEnumDeviceSources(pAttributes, pppSourceActivate_local, pcSourceActivate_local);
             }
         }
 
@@ -106,8 +105,7 @@ namespace Windows.Win32
         {
             fixed (uint* resetToken_local = &resetToken)
             {
-                var __result = MFCreateDXGIDeviceManager(resetToken_local, ppDeviceManager);
-                return __result;
+                return MFCreateDXGIDeviceManager(resetToken_local, ppDeviceManager);
             }
         }
 
@@ -116,8 +114,7 @@ namespace Windows.Win32
         {
             fixed (char* pwszURL_local = pwszURL)
             {
-                var __result = MFCreateSourceReaderFromURL(pwszURL_local, pAttributes, ppSourceReader);
-                return __result;
+                return MFCreateSourceReaderFromURL(pwszURL_local, pAttributes, ppSourceReader);
             }
         }
 
@@ -136,8 +133,7 @@ namespace Windows.Win32
             fixed (Guid* riid_local = &riid)
             fixed (Guid* rclsid_local = &rclsid)
             {
-                var __result = CoCreateInstance(rclsid_local, pUnkOuter, dwClsContext, riid_local, ppv_local);
-                return __result;
+                return CoCreateInstance(rclsid_local, pUnkOuter, dwClsContext, riid_local, ppv_local);
             }
         }
 
