@@ -8,11 +8,10 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J8: a bitmap's size, format, resolution and pixels, read by copy and through a lock.
+    // A bitmap's size, format, resolution and pixels, read by copy and through a lock.
     public unsafe class BitmapTests
     {
         private const uint LockRead = 1, LockWrite = 2;
-        private const int E_INVALIDARG = unchecked((int)0x80070057), WINCODEC_ERR_INSUFFICIENTBUFFER = unchecked((int)0x88982F8C);
 
         [Fact]
         public void BitmapGivesItsPixelsAndLocksARectangleForWriting()
@@ -82,14 +81,14 @@ namespace Program.Tests
             var whole = new WICRect { Width = 2, Height = 2 };
             IWICBitmapLock* locked;
 
-            Assert.Equal(E_INVALIDARG, bitmap.CopyPixels(outside, 2, new byte[4]).Value);
-            Assert.Equal(E_INVALIDARG, bitmap.Lock(outside, LockRead, &locked).Value);
-            Assert.Equal(WINCODEC_ERR_INSUFFICIENTBUFFER, bitmap.CopyPixels(whole, 2, new byte[3]).Value);
+            Assert.Equal(BitmapSource.E_INVALIDARG, bitmap.CopyPixels(outside, 2, new byte[4]).Value);
+            Assert.Equal(BitmapSource.E_INVALIDARG, bitmap.Lock(outside, LockRead, &locked).Value);
+            Assert.Equal(BitmapSource.WINCODEC_ERR_INSUFFICIENTBUFFER, bitmap.CopyPixels(whole, 2, new byte[3]).Value);
 
             // The struct overloads throw what the bitmap answers.
             IWICBitmap* pointer = Com.Wrap<IWICBitmap>(stand);
-            Assert.Equal(E_INVALIDARG, Assert.Throws<ArgumentException>(() => pointer->CopyPixels(outside, 2, new byte[4])).HResult);
-            Assert.Equal(WINCODEC_ERR_INSUFFICIENTBUFFER, Assert.Throws<COMException>(() => pointer->CopyPixels(whole, 2, new byte[3])).HResult);
+            Assert.Equal(BitmapSource.E_INVALIDARG, Assert.Throws<ArgumentException>(() => pointer->CopyPixels(outside, 2, new byte[4])).HResult);
+            Assert.Equal(BitmapSource.WINCODEC_ERR_INSUFFICIENTBUFFER, Assert.Throws<COMException>(() => pointer->CopyPixels(whole, 2, new byte[3])).HResult);
         }
     }
 }

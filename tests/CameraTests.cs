@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J6: camera controls and the video processing amplifier, through their extension methods.
+    // Camera controls and the video processing amplifier, through their extension methods.
     public class CameraTests
     {
         private const int Zoom = 3, Saturation = 3; // CameraControl_Zoom, VideoProcAmp_Saturation: the same id

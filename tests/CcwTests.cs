@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J14: a managed object served as a COM object through the library's CCW, then queried.
+    // A managed object served as a COM object through the library's CCW, then queried.
     public unsafe class CcwTests
     {
         [Fact]
@@ -33,7 +33,7 @@ namespace Program.Tests
 
             Assert.Equal(0, palette->QueryInterface<IWICPalette>(out IWICPalette* same).Value);
             Assert.True(same != null);
-            Assert.Equal(unchecked((int)0x80004002), palette->QueryInterface<IWICBitmap>(out IWICBitmap* bitmap).Value);
+            Assert.Equal(HRESULT.E_NOINTERFACE.Value, palette->QueryInterface<IWICBitmap>(out IWICBitmap* bitmap).Value);
             Assert.True(bitmap == null);
         }
 

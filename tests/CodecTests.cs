@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J10: streams, the encoder and its frames, and a decoded frame, on stand-ins.
+    // Streams, the encoder and its frames, and a decoded frame, on stand-ins.
     public unsafe class CodecTests
     {
         private static readonly Guid Bgr = BitmapSource.Format24bppBGR;

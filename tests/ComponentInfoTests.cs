@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J12: a codec's description read through the component-info and codec-info overloads and extensions.
+    // A codec's description read through the component-info and codec-info overloads and extensions.
     public unsafe class ComponentInfoTests
     {
         private static readonly Guid Clsid = new("27949969-876A-41D7-9447-568F6A35A4DC");

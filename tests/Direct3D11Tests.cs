@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J13: private data, resource type and descriptions of Direct3D 11 objects, through their extension methods.
+    // Private data, resource type and descriptions of Direct3D 11 objects, through their extension methods.
     public unsafe class Direct3D11Tests
     {
         private static readonly Guid Name = new("429B8C22-9188-4B0C-8742-ACB0BF85C200");

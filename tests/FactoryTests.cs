@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J7: the imaging factory's create methods, on a stand-in factory served through the CCW.
+    // The imaging factory's create methods, on a stand-in factory served through the CCW.
     public unsafe class FactoryTests
     {
         internal static readonly Guid Png = new("1B7CFAF4-713F-473C-BBCD-6137425FAEAF");

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J15: the string and inline-array helpers that native strings and structs are read through.
+    // The string and inline-array helpers that native strings and structs are read through.
     public class InlineArrayTests
     {
         [Fact]

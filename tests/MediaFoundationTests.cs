@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J1, J3, J4, J5: Media Foundation's attribute stores, source reader, callbacks and sample buffers.
+    // Media Foundation's attribute stores, source reader, callbacks and sample buffers.
     public unsafe class MediaFoundationTests
     {
         private static readonly Guid Kind = Guid.NewGuid(), Name = Guid.NewGuid(), Count = Guid.NewGuid(), Data = Guid.NewGuid();

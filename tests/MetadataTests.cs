@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J11: metadata read and written by query name, on a stand-in metadata block.
+    // Metadata read and written by query name, on a stand-in metadata block.
     public unsafe class MetadataTests
     {
         private const string Orientation = "/app1/ifd/{ushort=274}";

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J9: transforms computing their pixels from a source bitmap; colour contexts; palettes.
+    // Transforms computing their pixels from a source bitmap; colour contexts; palettes.
     public unsafe class TransformTests
     {
         private static readonly Guid Gray = BitmapSource.Format8bppGray, Bgra = BitmapSource.Format32bppBGRA;
@@ -74,21 +74,20 @@ namespace Program.Tests
         [Fact]
         public void RectangleOutsideTheSourceAndOtherPixelFormatsAreRefused()
         {
-            const int E_INVALIDARG = unchecked((int)0x80070057), WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT = unchecked((int)0x88982F80);
             var outside = new WICRect { X = 2, Y = 0, Width = 2, Height = 1 };
 
             IWICBitmapClipper.Interface clipper = new Clipper();
-            Assert.Equal(E_INVALIDARG, clipper.Initialize(Source(), outside).Value);
+            Assert.Equal(BitmapSource.E_INVALIDARG, clipper.Initialize(Source(), outside).Value);
             IWICBitmapClipper* pointer = Com.Wrap<IWICBitmapClipper>(clipper);
             Assert.Throws<ArgumentException>(() => pointer->Initialize(Source(), outside));
 
             IWICFormatConverter.Interface converter = new FormatConverter();
             converter.CanConvert(Gray, Bgra, out BOOL canConvert);
             Assert.False(canConvert);
-            Assert.Equal(WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, converter.Initialize(Source(), Bgra, WICBitmapDitherType.WICBitmapDitherTypeNone, null, 0, WICBitmapPaletteType.WICBitmapPaletteTypeCustom).Value);
+            Assert.Equal(BitmapSource.WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, converter.Initialize(Source(), Bgra, WICBitmapDitherType.WICBitmapDitherTypeNone, null, 0, WICBitmapPaletteType.WICBitmapPaletteTypeCustom).Value);
 
             IWICColorTransform.Interface transform = new ColorTransform();
-            Assert.Equal(WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, transform.Initialize(Source(), Com.Unknown<IWICColorContext>(new ColorContext()), Com.Unknown<IWICColorContext>(new ColorContext()), Bgra).Value);
+            Assert.Equal(BitmapSource.WINCODEC_ERR_UNSUPPORTEDPIXELFORMAT, transform.Initialize(Source(), Com.Unknown<IWICColorContext>(new ColorContext()), Com.Unknown<IWICColorContext>(new ColorContext()), Bgra).Value);
         }
 
         [Fact]
@@ -102,7 +101,7 @@ namespace Program.Tests
             context.GetProfileBytes(profile, out uint actual);
             Assert.Equal((WICColorContextType.WICColorContextProfile, 3u, 3u), (type, size, actual));
             Assert.Equal([1, 2, 3], profile);
-            Assert.Equal(unchecked((int)0x88982F8C), context.GetProfileBytes(new byte[2], out _).Value); // WINCODEC_ERR_INSUFFICIENTBUFFER
+            Assert.Equal(BitmapSource.WINCODEC_ERR_INSUFFICIENTBUFFER, context.GetProfileBytes(new byte[2], out _).Value);
 
             string path = Path.GetTempFileName();
             File.WriteAllBytes(path, [7, 8]);
