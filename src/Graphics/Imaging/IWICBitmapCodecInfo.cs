@@ -134,9 +134,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzAuthorLocal = wzAuthor)
         {
-            PWSTR wzAuthorLocalLocal = wzAuthorLocal;
-            GetAuthor(cchAuthor, wzAuthorLocalLocal, pcchActualLocal);
-            wzAuthor = wzAuthor.Slice(0, wzAuthorLocalLocal.Length);
+            PWSTR wstrwzAuthor = wzAuthorLocal;
+            GetAuthor(cchAuthor, wstrwzAuthor, pcchActualLocal);
+            wzAuthor = wzAuthor.Slice(0, wstrwzAuthor.Length);
         }
     }
 
@@ -206,9 +206,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzVersionLocal = wzVersion)
         {
-            PWSTR wzVersionLocalLocal = wzVersionLocal;
-            GetVersion(cchVersion, wzVersionLocalLocal, pcchActualLocal);
-            wzVersion = wzVersion.Slice(0, wzVersionLocalLocal.Length);
+            PWSTR wstrwzVersion = wzVersionLocal;
+            GetVersion(cchVersion, wstrwzVersion, pcchActualLocal);
+            wzVersion = wzVersion.Slice(0, wstrwzVersion.Length);
         }
     }
 
@@ -246,9 +246,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzSpecVersionLocal = wzSpecVersion)
         {
-            PWSTR wzSpecVersionLocalLocal = wzSpecVersionLocal;
-            GetSpecVersion(cchSpecVersion, wzSpecVersionLocalLocal, pcchActualLocal);
-            wzSpecVersion = wzSpecVersion.Slice(0, wzSpecVersionLocalLocal.Length);
+            PWSTR wstrwzSpecVersion = wzSpecVersionLocal;
+            GetSpecVersion(cchSpecVersion, wstrwzSpecVersion, pcchActualLocal);
+            wzSpecVersion = wzSpecVersion.Slice(0, wstrwzSpecVersion.Length);
         }
     }
 
@@ -286,9 +286,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzFriendlyNameLocal = wzFriendlyName)
         {
-            PWSTR wzFriendlyNameLocalLocal = wzFriendlyNameLocal;
-            GetFriendlyName(cchFriendlyName, wzFriendlyNameLocalLocal, pcchActualLocal);
-            wzFriendlyName = wzFriendlyName.Slice(0, wzFriendlyNameLocalLocal.Length);
+            PWSTR wstrwzFriendlyName = wzFriendlyNameLocal;
+            GetFriendlyName(cchFriendlyName, wstrwzFriendlyName, pcchActualLocal);
+            wzFriendlyName = wzFriendlyName.Slice(0, wstrwzFriendlyName.Length);
         }
     }
 
@@ -391,9 +391,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzColorManagementVersionLocal = wzColorManagementVersion)
         {
-            PWSTR wzColorManagementVersionLocalLocal = wzColorManagementVersionLocal;
-            GetColorManagementVersion(cchColorManagementVersion, wzColorManagementVersionLocalLocal, pcchActualLocal);
-            wzColorManagementVersion = wzColorManagementVersion.Slice(0, wzColorManagementVersionLocalLocal.Length);
+            PWSTR wstrwzColorManagementVersion = wzColorManagementVersionLocal;
+            GetColorManagementVersion(cchColorManagementVersion, wstrwzColorManagementVersion, pcchActualLocal);
+            wzColorManagementVersion = wzColorManagementVersion.Slice(0, wstrwzColorManagementVersion.Length);
         }
     }
 
@@ -431,9 +431,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzDeviceManufacturerLocal = wzDeviceManufacturer)
         {
-            PWSTR wzDeviceManufacturerLocalLocal = wzDeviceManufacturerLocal;
-            GetDeviceManufacturer(cchDeviceManufacturer, wzDeviceManufacturerLocalLocal, pcchActualLocal);
-            wzDeviceManufacturer = wzDeviceManufacturer.Slice(0, wzDeviceManufacturerLocalLocal.Length);
+            PWSTR wstrwzDeviceManufacturer = wzDeviceManufacturerLocal;
+            GetDeviceManufacturer(cchDeviceManufacturer, wstrwzDeviceManufacturer, pcchActualLocal);
+            wzDeviceManufacturer = wzDeviceManufacturer.Slice(0, wstrwzDeviceManufacturer.Length);
         }
     }
 
@@ -471,9 +471,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzDeviceModelsLocal = wzDeviceModels)
         {
-            PWSTR wzDeviceModelsLocalLocal = wzDeviceModelsLocal;
-            GetDeviceModels(cchDeviceModels, wzDeviceModelsLocalLocal, pcchActualLocal);
-            wzDeviceModels = wzDeviceModels.Slice(0, wzDeviceModelsLocalLocal.Length);
+            PWSTR wstrwzDeviceModels = wzDeviceModelsLocal;
+            GetDeviceModels(cchDeviceModels, wstrwzDeviceModels, pcchActualLocal);
+            wzDeviceModels = wzDeviceModels.Slice(0, wstrwzDeviceModels.Length);
         }
     }
 
@@ -511,9 +511,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzMimeTypesLocal = wzMimeTypes)
         {
-            PWSTR wzMimeTypesLocalLocal = wzMimeTypesLocal;
-            GetMimeTypes(cchMimeTypes, wzMimeTypesLocalLocal, pcchActualLocal);
-            wzMimeTypes = wzMimeTypes.Slice(0, wzMimeTypesLocalLocal.Length);
+            PWSTR wstrwzMimeTypes = wzMimeTypesLocal;
+            GetMimeTypes(cchMimeTypes, wstrwzMimeTypes, pcchActualLocal);
+            wzMimeTypes = wzMimeTypes.Slice(0, wstrwzMimeTypes.Length);
         }
     }
 
@@ -551,9 +551,9 @@ internal unsafe partial struct IWICBitmapCodecInfo : IVTable<IWICBitmapCodecInfo
         fixed (uint* pcchActualLocal = &pcchActual)
         fixed (char* wzFileExtensionsLocal = wzFileExtensions)
         {
-            PWSTR wzFileExtensionsLocalLocal = wzFileExtensionsLocal;
-            GetFileExtensions(cchFileExtensions, wzFileExtensionsLocalLocal, pcchActualLocal);
-            wzFileExtensions = wzFileExtensions.Slice(0, wzFileExtensionsLocalLocal.Length);
+            PWSTR wstrwzFileExtensions = wzFileExtensionsLocal;
+            GetFileExtensions(cchFileExtensions, wstrwzFileExtensions, pcchActualLocal);
+            wzFileExtensions = wzFileExtensions.Slice(0, wstrwzFileExtensions.Length);
         }
     }
 
